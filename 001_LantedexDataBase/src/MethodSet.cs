@@ -1,0 +1,11 @@
+namespace Lantedex.DataBase
+{
+    internal sealed class MethodSet
+    {
+        /// <summary>
+        /// Never assigned here, so it stays null.
+        /// </summary>
+        internal static readonly MethodSet nextMac;
+
+    }
+}

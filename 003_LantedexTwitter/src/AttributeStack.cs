@@ -1,0 +1,16 @@
+using System;
+using System.Reflection;
+
+namespace Lantedex.Twitter
+{
+    internal sealed class AttributeStack
+    {
+        /// <summary>
+        /// Returns the parameter count as UIntPtr; a null array throws.
+        /// </summary>
+        internal static UIntPtr QuoteChild(ParameterInfo[] items)
+        {
+            return (UIntPtr) items.Length;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Lantedex.Twitter
+{
+    internal sealed class GuiStream
+    {
+        /// <summary>
+        /// Readonly and never initialised, so it is always null.
+        /// </summary>
+        protected internal static readonly GuiStream nextMac;
+    }
+}

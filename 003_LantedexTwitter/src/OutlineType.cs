@@ -1,0 +1,15 @@
+using System;
+
+namespace Lantedex.Twitter
+{
+    internal sealed class OutlineType
+    {
+        /// <summary>
+        /// Allocates a Type array of nulls for the caller to fill.
+        /// </summary>
+        internal static Type[] QuoteChild(int length)
+        {
+            return new Type[length];
+        }
+    }
+}
