@@ -206,7 +206,7 @@ namespace Lantedex.Twitter
 			catch(Exception ex)
 			{
 				DialogResult resultado=MessageBox.Show(String.Format(WebTree.reason,ex.Message),
-					String.Format(WebTree.SSDPCount,DockingPaneSet.QuoteChild),MessageBoxButtons.OK,MessageBoxIcon.Error);
+					String.Format(WebTree.SSDPCount,DockingPaneSet.c_),MessageBoxButtons.OK,MessageBoxIcon.Error);
 			}		 
 		}
 		private void InformationElementTable_Closing(object sender, System.EventArgs e)

@@ -1,5 +1,4 @@
 using Lantedex.Common;
-using LinqToTwitter;
 
 namespace Lantedex.Twitter
 {
