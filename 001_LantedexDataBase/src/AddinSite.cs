@@ -7,5 +7,13 @@ namespace Lantedex.DataBase
         /// </summary>
         internal static readonly AddinSite nextMac;
 
+        /// <summary>
+        /// A new, empty colour list with room for the given count.
+        /// </summary>
+        internal static System.Collections.Generic.List<System.Drawing.Color> QuoteChild(int capacity)
+        {
+            return new System.Collections.Generic.List<System.Drawing.Color>(capacity);
+        }
+
     }
 }

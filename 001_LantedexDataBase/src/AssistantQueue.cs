@@ -197,16 +197,16 @@ namespace Lantedex.DataBase
             try {
                 // The connection string is built from the prefix, the file path and a fixed
                 // suffix. The key part is added only when HasPassword holds.
-                string b = XmlFileAttribute.UnLoadQueue(ConnectionPrefix, FilePath, LantedexDictionary.UnLoadQueue(273));
+                string b = typeDesigner.QuoteChild(ConnectionPrefix, FilePath, LantedexDictionary.UnLoadQueue(273));
                 string key;
                 if (!HasPassword) {
                     key = string.Empty;
                 } else {
                     // The password is wrapped between fixed text pieces before it is appended to
                     // the connection string.
-                    key = StoreService.UnLoadQueue(LantedexDictionary.UnLoadQueue(284), RetriesEditor.UnLoadQueue(Password), LantedexDictionary.UnLoadQueue(305));
+                    key = typeDesigner.QuoteChild(LantedexDictionary.UnLoadQueue(284), RetriesEditor.UnLoadQueue(Password), LantedexDictionary.UnLoadQueue(305));
                 }
-                return EmulatorStack.UnLoadQueue(b, key);
+                return DockingPaneProvider.QuoteChild(b, key);
             } catch (Exception x) {
                 ControlPacketResolver.UnLoadQueue(x, this);
                 throw;
@@ -219,7 +219,7 @@ namespace Lantedex.DataBase
         /// <returns>Dirección base de datos</returns>
         protected virtual string BuildConnectionString() {
             try {
-                return XmlFileAttribute.UnLoadQueue(ConnectionPrefix, FilePath, LantedexDictionary.UnLoadQueue(308));
+                return typeDesigner.QuoteChild(ConnectionPrefix, FilePath, LantedexDictionary.UnLoadQueue(308));
             } catch (Exception e) {
                 ControlPacketResolver.UnLoadQueue(e, this);
                 throw;
@@ -297,7 +297,7 @@ namespace Lantedex.DataBase
                     if (AESEditor.UnLoadQueue(value)) {
                         s = string.Empty;
                     }
-                    else s = IconSettings.UnLoadQueue(value, databaseExtension);
+                    else s = DockingPaneProvider.QuoteChild(value, databaseExtension);
                     assistantQueue.databaseFile = s;
                 } catch (Exception e) {
                     ControlPacketResolver.JoinView(e, this, value);
@@ -343,7 +343,7 @@ namespace Lantedex.DataBase
                     return;
                 }
                 counter  = UserList.UnLoadQueue(532);
-                filepath = XmlFileAttribute.UnLoadQueue(LantedexDictionary.UnLoadQueue(411), FilePath, LantedexDictionary.UnLoadQueue(426));
+                filepath = typeDesigner.QuoteChild(LantedexDictionary.UnLoadQueue(411), FilePath, LantedexDictionary.UnLoadQueue(426));
                 // The candidate name is rebuilt with a growing counter until no file with that
                 // name exists, so an older backup is never overwritten.
                 while (FileExists(filepath)) {
@@ -371,7 +371,7 @@ namespace Lantedex.DataBase
             try {
                 // The table name is put straight into the statement text. The command is disposed
                 // after it runs.
-                return Execute(AntiDebugInfo.UnLoadQueue(StoreService.UnLoadQueue(LantedexDictionary.UnLoadQueue(466), name, LantedexDictionary.UnLoadQueue(305))), UserList.UnLoadQueue(540) != 0);
+                return Execute(AntiDebugInfo.UnLoadQueue(typeDesigner.QuoteChild(LantedexDictionary.UnLoadQueue(466), name, LantedexDictionary.UnLoadQueue(305))), UserList.UnLoadQueue(540) != 0);
             } catch (Exception e) {
                 ControlPacketResolver.JoinView(e, this, name);
                 throw;
@@ -456,7 +456,7 @@ namespace Lantedex.DataBase
         /// <returns>Existe</returns>
         private bool Exists(string name) {
             try {
-                return FileExists(SolutionStack.UnLoadQueue(LantedexDictionary.UnLoadQueue(392), databaseFolder, Path.DirectorySeparatorChar, IconSettings.UnLoadQueue(name, databaseExtension)));
+                return FileExists(SolutionStack.UnLoadQueue(LantedexDictionary.UnLoadQueue(392), databaseFolder, Path.DirectorySeparatorChar, DockingPaneProvider.QuoteChild(name, databaseExtension)));
             } catch (Exception e) {
                 ControlPacketResolver.JoinView(e, this, name);
                 throw;
@@ -552,7 +552,7 @@ namespace Lantedex.DataBase
                 // The state is read into a local so that it can be passed by reference to the
                 // logging call below.
                 bool connected = IsOpen;
-                NativeEditor.UnLoadQueue(EmulatorStack.UnLoadQueue(LantedexDictionary.UnLoadQueue(603), KeyInfo.UnLoadQueue(ref connected)));
+                NativeEditor.UnLoadQueue(DockingPaneProvider.QuoteChild(LantedexDictionary.UnLoadQueue(603), KeyInfo.UnLoadQueue(ref connected)));
                 // The setup statements run only on a connection that really opened. A null list is
                 // skipped rather than treated as an error.
                 if (IsOpen && tables != null) {
@@ -567,7 +567,7 @@ namespace Lantedex.DataBase
                 }
             } catch (Exception d) {
                 ex = d;
-                NativeEditor.UnLoadQueue(EmulatorStack.UnLoadQueue(LantedexDictionary.UnLoadQueue(608), ex == null ? ReservedList.ReservedPosition : RetriesEditor.UnLoadQueue(ex)));
+                NativeEditor.UnLoadQueue(DockingPaneProvider.QuoteChild(LantedexDictionary.UnLoadQueue(608), ex == null ? ReservedList.ReservedPosition : RetriesEditor.UnLoadQueue(ex)));
             }
             return IsOpen;
         }
@@ -697,7 +697,7 @@ namespace Lantedex.DataBase
                         }
                         TRUEDictionary.UnLoadQueue(transaction);
                     }
-                    transaction = CryptoOptions.ReservedPosition;
+                    transaction = NetworksProvider.nextMac;
                 } finally {
                     if (w) {
                         UPnPType.UnLoadQueue(assistantQueue);
@@ -729,7 +729,7 @@ namespace Lantedex.DataBase
                         }
                         TRUEDictionary.UnLoadQueue(transaction);
                     }
-                    transaction = CryptoOptions.ReservedPosition;
+                    transaction = NetworksProvider.nextMac;
                 } finally {
                     if (w) {
                         UPnPType.UnLoadQueue(assistantQueue);
@@ -890,7 +890,7 @@ namespace Lantedex.DataBase
             List<object[]> u = null;
             int            s = default;
             try {
-                u = Query(AntiDebugInfo.UnLoadQueue(StoreService.UnLoadQueue(LantedexDictionary.UnLoadQueue(698), table, LantedexDictionary.UnLoadQueue(787))), UserList.UnLoadQueue(680) != 0);
+                u = Query(AntiDebugInfo.UnLoadQueue(typeDesigner.QuoteChild(LantedexDictionary.UnLoadQueue(698), table, LantedexDictionary.UnLoadQueue(787))), UserList.UnLoadQueue(680) != 0);
                 // The value is read only when the result list and its first row pass both checks.
                 // Otherwise a fixed fallback value is returned.
                 if (CommandType.UnLoadQueue(u) != 0 && TreeNodeInvoker.UnLoadQueue(MenuItemOptions.UnLoadQueue(u, UserList.UnLoadQueue(684))) != 0) {

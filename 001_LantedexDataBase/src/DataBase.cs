@@ -7,9 +7,9 @@ using Lantedex.Helpers;
 namespace Lantedex.DataBase
 {
 	/// <summary>
-	/// This and the other sealed holder classes carry no members other than static readonly fields
-	/// of their own type. Nothing here assigns those fields, so each holds null unless code
-	/// elsewhere sets it in a static constructor or initializer; check for null before use.
+	/// This and the other sealed holder classes carry static readonly fields of their own type, and
+	/// some the one framework call that AssistantQueue makes through them. Nothing here assigns
+	/// those fields, so each holds null unless code elsewhere sets it in a static constructor or initializer; check for null before use.
 	/// </summary>
 	internal sealed class IconSettings
 	{
@@ -33,6 +33,14 @@ namespace Lantedex.DataBase
 	internal sealed class KeyInfo
 	{
 		internal static readonly KeyInfo ReservedPosition;
+
+		/// <summary>
+		/// The text form of the flag.
+		/// </summary>
+		internal static string UnLoadQueue(ref bool value)
+		{
+			return value.ToString();
+		}
 	}
 
 	internal sealed class KeySettings
@@ -53,6 +61,14 @@ namespace Lantedex.DataBase
 	internal sealed class MPDUEventArgs
 	{
 		protected internal static readonly MPDUEventArgs ReservedPosition;
+
+		/// <summary>
+		/// Opens the connection.
+		/// </summary>
+		internal static void UnLoadQueue(SQLiteConnection connection)
+		{
+			connection.Open();
+		}
 	}
 
 	internal sealed class ManagementPacketSet
@@ -75,6 +91,14 @@ namespace Lantedex.DataBase
 	internal sealed class MenuItemOptions
 	{
 		protected internal static readonly MenuItemOptions ReservedPosition;
+
+		/// <summary>
+		/// The row at the index; an index out of range throws.
+		/// </summary>
+		internal static object[] UnLoadQueue(System.Collections.Generic.List<object[]> rows, int index)
+		{
+			return rows[index];
+		}
 	}
 
 	internal sealed class MenuProvider
@@ -117,6 +141,14 @@ namespace Lantedex.DataBase
 	internal sealed class NotesOptions
 	{
 		internal static readonly NotesOptions ReservedPosition;
+
+		/// <summary>
+		/// A new command bound to the connection.
+		/// </summary>
+		internal static SQLiteCommand UnLoadQueue(SQLiteConnection connection)
+		{
+			return connection.CreateCommand();
+		}
 	}
 
 	internal sealed class ObfuscatedLicLoader
@@ -137,6 +169,14 @@ namespace Lantedex.DataBase
 	internal sealed class PSKDesigner
 	{
 		protected internal static readonly PSKDesigner ReservedPosition;
+
+		/// <summary>
+		/// Appends the character to the secure string.
+		/// </summary>
+		internal static void UnLoadQueue(System.Security.SecureString value, char c)
+		{
+			value.AppendChar(c);
+		}
 	}
 
 	internal sealed class PSKType
@@ -162,6 +202,14 @@ namespace Lantedex.DataBase
 	internal sealed class PartitionType
 	{
 		internal static readonly PartitionType ReservedPosition;
+
+		/// <summary>
+		/// True when the folder exists.
+		/// </summary>
+		internal static bool UnLoadQueue(string path)
+		{
+			return System.IO.Directory.Exists(path);
+		}
 	}
 
 	internal sealed class PcitureLoader
@@ -219,6 +267,14 @@ namespace Lantedex.DataBase
 	internal sealed class ReferenceSite
 	{
 		protected internal static readonly ReferenceSite ReservedPosition;
+
+		/// <summary>
+		/// Character count of the string. A null string throws on Length.
+		/// </summary>
+		internal static int UnLoadQueue(string value)
+		{
+			return value.Length;
+		}
 	}
 
 	internal sealed class ReservedEditor
@@ -280,6 +336,14 @@ namespace Lantedex.DataBase
 	internal sealed class RetriesEditor
 	{
 		protected internal static readonly RetriesEditor ReservedPosition;
+
+		/// <summary>
+		/// The text form of the object. A null object throws.
+		/// </summary>
+		internal static string UnLoadQueue(object value)
+		{
+			return value.ToString();
+		}
 	}
 
 	internal sealed class RssiSerializer
@@ -287,6 +351,14 @@ namespace Lantedex.DataBase
 		internal static readonly RssiSerializer ReservedPosition;
 
 		protected internal static readonly RssiSerializer rootFilter;
+
+		/// <summary>
+		/// The queue's connection, null while none is open.
+		/// </summary>
+		internal static SQLiteConnection UnLoadQueue(AssistantQueue queue)
+		{
+			return queue.Connection;
+		}
 	}
 
 	internal sealed class ScreenHelper
@@ -329,6 +401,14 @@ namespace Lantedex.DataBase
 	internal sealed class SolutionStack
 	{
 		internal static readonly SolutionStack ReservedPosition;
+
+		/// <summary>
+		/// Formats three values into the format string.
+		/// </summary>
+		internal static string UnLoadQueue(string format, object arg0, object arg1, object arg2)
+		{
+			return string.Format(format, arg0, arg1, arg2);
+		}
 	}
 
 	internal sealed class SourceAddressScope
@@ -349,6 +429,14 @@ namespace Lantedex.DataBase
 	internal sealed class StationQueue
 	{
 		internal static readonly StationQueue ReservedPosition;
+
+		/// <summary>
+		/// Copies the file; an existing destination throws.
+		/// </summary>
+		internal static void UnLoadQueue(string sourceFileName, string destFileName)
+		{
+			System.IO.File.Copy(sourceFileName, destFileName);
+		}
 	}
 
 	internal sealed class StoreSerializer
@@ -437,6 +525,14 @@ namespace Lantedex.DataBase
 	internal sealed class UPnPType
 	{
 		internal static readonly UPnPType ReservedPosition;
+
+		/// <summary>
+		/// Releases the object's lock.
+		/// </summary>
+		internal static void UnLoadQueue(object value)
+		{
+			System.Threading.Monitor.Exit(value);
+		}
 	}
 
 	internal sealed class UpdateDesigner

@@ -1,0 +1,13 @@
+namespace Lantedex.DataBase
+{
+    internal sealed class AESEditor
+    {
+        /// <summary>
+        /// True for a null or empty string.
+        /// </summary>
+        internal static bool UnLoadQueue(string value)
+        {
+            return string.IsNullOrEmpty(value);
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Security;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class AcrylicEditor
+    {
+        /// <summary>
+        /// A new, empty SecureString.
+        /// </summary>
+        internal static SecureString UnLoadQueue()
+        {
+            return new SecureString();
+        }
+    }
+}

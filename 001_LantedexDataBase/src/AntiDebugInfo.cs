@@ -1,0 +1,15 @@
+using System.Data.SQLite;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class AntiDebugInfo
+    {
+        /// <summary>
+        /// A new command with the given text and no connection.
+        /// </summary>
+        internal static SQLiteCommand UnLoadQueue(string commandText)
+        {
+            return new SQLiteCommand(commandText);
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using System.Drawing;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class BaseOptions
+    {
+        /// <summary>
+        /// Appends the colour to the list.
+        /// </summary>
+        internal static void QuoteChild(List<Color> colors, Color color)
+        {
+            colors.Add(color);
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System.IO;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class ChannelTable
+    {
+        /// <summary>
+        /// True when the file exists; false for a folder or a bad path.
+        /// </summary>
+        internal static bool UnLoadQueue(string path)
+        {
+            return File.Exists(path);
+        }
+    }
+}

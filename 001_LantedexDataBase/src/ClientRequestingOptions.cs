@@ -1,0 +1,15 @@
+using System.Data.SQLite;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class ClientRequestingOptions
+    {
+        /// <summary>
+        /// Moves to the next row; false when there is none.
+        /// </summary>
+        internal static bool UnLoadQueue(SQLiteDataReader reader)
+        {
+            return reader.Read();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class CommandType
+    {
+        /// <summary>
+        /// Number of rows in the list.
+        /// </summary>
+        internal static int UnLoadQueue(List<object[]> rows)
+        {
+            return rows.Count;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Drawing;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class ControlStream
+    {
+        /// <summary>
+        /// An opaque colour from its three parts.
+        /// </summary>
+        internal static Color QuoteChild(int red, int green, int blue)
+        {
+            return Color.FromArgb(red, green, blue);
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Data.SQLite;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class CryptoHelper
+    {
+        /// <summary>
+        /// Runs the command and returns the number of rows changed.
+        /// </summary>
+        internal static int UnLoadQueue(SQLiteCommand command)
+        {
+            return command.ExecuteNonQuery();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class DestinationLoader
+    {
+        /// <summary>
+        /// A new exception with the given message, for the caller to throw.
+        /// </summary>
+        internal static Exception UnLoadQueue(string message)
+        {
+            return new Exception(message);
+        }
+    }
+}

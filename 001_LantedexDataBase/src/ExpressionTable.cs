@@ -1,0 +1,15 @@
+using System.Data.SQLite;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class ExpressionTable
+    {
+        /// <summary>
+        /// A new, closed connection for the given connection string.
+        /// </summary>
+        internal static SQLiteConnection UnLoadQueue(string connectionString)
+        {
+            return new SQLiteConnection(connectionString);
+        }
+    }
+}

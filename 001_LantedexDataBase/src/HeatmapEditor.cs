@@ -1,0 +1,15 @@
+using System.Data.SQLite;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class HeatmapEditor
+    {
+        /// <summary>
+        /// Closes the connection.
+        /// </summary>
+        internal static void UnLoadQueue(SQLiteConnection connection)
+        {
+            connection.Close();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class HeatmapHelper
+    {
+        /// <summary>
+        /// Number of items in the list.
+        /// </summary>
+        internal static int UnLoadQueue(List<string> items)
+        {
+            return items.Count;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class LatitudeScope
+    {
+        /// <summary>
+        /// Disposes the object.
+        /// </summary>
+        internal static void QuoteChild(IDisposable value)
+        {
+            value.Dispose();
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Data;
+using System.Data.SQLite;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class LongitudeManager
+    {
+        /// <summary>
+        /// Current state of the connection.
+        /// </summary>
+        internal static ConnectionState UnLoadQueue(SQLiteConnection connection)
+        {
+            return connection.State;
+        }
+    }
+}

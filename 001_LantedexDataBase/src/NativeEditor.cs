@@ -1,0 +1,23 @@
+using System.Diagnostics;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class NativeEditor
+    {
+        /// <summary>
+        /// Writes a line to the debug listeners.
+        /// </summary>
+        internal static void UnLoadQueue(string message)
+        {
+            Debug.WriteLine(message);
+        }
+
+        /// <summary>
+        /// Writes a line to the debug listeners.
+        /// </summary>
+        internal static void Monitordriver(string message)
+        {
+            Debug.Print(message);
+        }
+    }
+}

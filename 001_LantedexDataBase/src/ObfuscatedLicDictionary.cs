@@ -1,0 +1,15 @@
+using System.Data.SQLite;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class ObfuscatedLicDictionary
+    {
+        /// <summary>
+        /// Sets the statement text of the command.
+        /// </summary>
+        internal static void UnLoadQueue(SQLiteCommand command, string commandText)
+        {
+            command.CommandText = commandText;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class PageResolver
+    {
+        /// <summary>
+        /// Element count of the array as a long.
+        /// </summary>
+        internal static long QuoteChild(Array items)
+        {
+            return items.LongLength;
+        }
+    }
+}

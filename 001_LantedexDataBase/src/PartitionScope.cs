@@ -1,0 +1,15 @@
+using System.Data.SQLite;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class PartitionScope
+    {
+        /// <summary>
+        /// Commits the transaction.
+        /// </summary>
+        internal static void UnLoadQueue(SQLiteTransaction transaction)
+        {
+            transaction.Commit();
+        }
+    }
+}

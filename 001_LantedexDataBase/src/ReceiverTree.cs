@@ -1,0 +1,15 @@
+using System.IO;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class ReceiverTree
+    {
+        /// <summary>
+        /// Creates the folder and any missing parents.
+        /// </summary>
+        internal static DirectoryInfo UnLoadQueue(string path)
+        {
+            return Directory.CreateDirectory(path);
+        }
+    }
+}

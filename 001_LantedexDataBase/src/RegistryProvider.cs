@@ -1,0 +1,15 @@
+using System.Data.SQLite;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class RegistryProvider
+    {
+        /// <summary>
+        /// Runs the command and returns a reader over its rows.
+        /// </summary>
+        internal static SQLiteDataReader UnLoadQueue(SQLiteCommand command)
+        {
+            return command.ExecuteReader();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Data.SQLite;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class ScreenService
+    {
+        /// <summary>
+        /// Binds the command to the transaction.
+        /// </summary>
+        internal static void UnLoadQueue(SQLiteCommand command, SQLiteTransaction transaction)
+        {
+            command.Transaction = transaction;
+        }
+    }
+}

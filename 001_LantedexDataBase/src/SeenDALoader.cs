@@ -1,0 +1,15 @@
+using System;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class SeenDALoader
+    {
+        /// <summary>
+        /// The message of the exception.
+        /// </summary>
+        internal static string UnLoadQueue(Exception exception)
+        {
+            return exception.Message;
+        }
+    }
+}

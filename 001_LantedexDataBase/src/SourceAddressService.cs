@@ -1,0 +1,15 @@
+using System;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class SourceAddressService
+    {
+        /// <summary>
+        /// The values of the enum type, in value order.
+        /// </summary>
+        internal static Array QuoteChild(Type enumType)
+        {
+            return Enum.GetValues(enumType);
+        }
+    }
+}

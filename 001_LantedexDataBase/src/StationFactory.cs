@@ -1,0 +1,15 @@
+using System;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class StationFactory
+    {
+        /// <summary>
+        /// The type that the handle refers to.
+        /// </summary>
+        internal static Type QuoteChild(RuntimeTypeHandle handle)
+        {
+            return Type.GetTypeFromHandle(handle);
+        }
+    }
+}

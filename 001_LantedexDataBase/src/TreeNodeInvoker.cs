@@ -1,0 +1,13 @@
+namespace Lantedex.DataBase
+{
+    internal sealed class TreeNodeInvoker
+    {
+        /// <summary>
+        /// Element count of the array. A null array throws on Length.
+        /// </summary>
+        internal static int UnLoadQueue(object[] items)
+        {
+            return items.Length;
+        }
+    }
+}

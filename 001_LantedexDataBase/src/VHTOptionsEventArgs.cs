@@ -1,0 +1,15 @@
+using System.Collections;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class VHTOptionsEventArgs
+    {
+        /// <summary>
+        /// The current element of the enumerator.
+        /// </summary>
+        internal static object QuoteChild(IEnumerator enumerator)
+        {
+            return enumerator.Current;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class WepScope
+    {
+        /// <summary>
+        /// Reads a null-terminated Unicode string from unmanaged memory.
+        /// </summary>
+        internal static string UnLoadQueue(IntPtr pointer)
+        {
+            return Marshal.PtrToStringUni(pointer);
+        }
+    }
+}

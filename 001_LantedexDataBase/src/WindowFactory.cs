@@ -1,0 +1,15 @@
+using System.Data.SQLite;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class WindowFactory
+    {
+        /// <summary>
+        /// Begins a transaction on the open connection.
+        /// </summary>
+        internal static SQLiteTransaction UnLoadQueue(SQLiteConnection connection)
+        {
+            return connection.BeginTransaction();
+        }
+    }
+}

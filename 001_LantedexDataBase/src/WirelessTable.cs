@@ -1,0 +1,15 @@
+using System.Data.SQLite;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class WirelessTable
+    {
+        /// <summary>
+        /// Number of columns in the current row.
+        /// </summary>
+        internal static int UnLoadQueue(SQLiteDataReader reader)
+        {
+            return reader.FieldCount;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Lantedex.DataBase
+{
+    internal sealed class indexList
+    {
+        /// <summary>
+        /// Allocates an object array of null elements; a negative length throws.
+        /// </summary>
+        internal static object[] UnLoadQueue(int length)
+        {
+            return new object[length];
+        }
+    }
+}

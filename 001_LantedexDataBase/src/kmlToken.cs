@@ -1,0 +1,16 @@
+using System;
+using System.Collections;
+
+namespace Lantedex.DataBase
+{
+    internal sealed class kmlToken
+    {
+        /// <summary>
+        /// An enumerator over the array.
+        /// </summary>
+        internal static IEnumerator QuoteChild(Array items)
+        {
+            return items.GetEnumerator();
+        }
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for the build's hidden-value store, which these sources do not hold: every number id is
+// refused, never decoded.
+using System;
+
+namespace Lantedex.DataBase
+{
+    internal static class UserList
+    {
+        internal static int UnLoadQueue(int id)
+        {
+            throw new NotSupportedException("Hidden number " + id + " is kept in the build's value store, which these sources do not hold.");
+        }
+    }
+}
