@@ -9,7 +9,8 @@ namespace Lantedex.DataBase
 	/// <summary>
 	/// This and the other sealed holder classes carry static readonly fields of their own type, and
 	/// some the one framework call that AssistantQueue makes through them. Nothing here assigns
-	/// those fields, so each holds null unless code elsewhere sets it in a static constructor or initializer; check for null before use.
+	/// those fields, so each holds null unless code elsewhere sets it in a static constructor or
+	/// initializer; check for null before use.
 	/// </summary>
 	internal sealed class IconSettings
 	{
