@@ -527,12 +527,12 @@ namespace Lantedex.DataBase
                 if (IsOpen) {
                     return UserList.UnLoadQueue(584) != 0;
                 }
+                FileName = fileName;
+                Password = password;
                 /// Crear backup
                 if (backup) {
                     Backup();
                 }
-                FileName = fileName;
-                Password = password;
                 if (Exists()) {
                     // Any failure while touching the existing file here is swallowed, so opening
                     // goes on and a missing or locked file only shows up later through IsOpen.
@@ -561,15 +561,21 @@ namespace Lantedex.DataBase
                         // together in a single Commit.
                         BeginTransaction();
                         foreach (string tb in tables)
-                            ExecuteInTransaction(AntiDebugInfo.UnLoadQueue(tb));
+                            using (SQLiteCommand command = AntiDebugInfo.UnLoadQueue(tb))
+                                ExecuteInTransaction(command);
                         Commit();
                     }
                 }
             } catch (Exception d) {
                 ex = d;
+                // A failed setup statement rolls the shared transaction back, and Open reports the
+                // failure.
+                if (UpdateDevice) {
+                    Rollback();
+                }
                 NativeEditor.UnLoadQueue(DockingPaneProvider.QuoteChild(LantedexDictionary.UnLoadQueue(608), ex == null ? ReservedList.ReservedPosition : RetriesEditor.UnLoadQueue(ex)));
             }
-            return IsOpen;
+            return ex == null && IsOpen;
         }
 
         /// <summary>
