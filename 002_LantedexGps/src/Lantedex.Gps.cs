@@ -16,11 +16,11 @@ namespace Lantedex.Gps
       private byte[] data;
       private List<Satellite> satelliteList;
     /// <summary>
-    /// The array is adopted, not copied, so the caller still shares it. The satellite list is left
-    /// unset by this constructor.
+    /// The array is adopted, not copied, so the caller still shares it. The satellite list starts
+    /// empty.
     /// </summary>
     public GpsPoint(byte[] bytes)
-    { data = bytes; }
+    { data = bytes; Satellites = new List<Satellite>(); }
     /// <summary>
     /// Used only by Clone. It takes a fresh list copied from the array, so the clone's list can be
     /// changed without touching the array passed in.
@@ -417,8 +417,6 @@ namespace Lantedex.Gps
         {
             try
             {
-                // This can be null for a point built from a byte array alone, because that
-                // constructor never sets the list.
                 return satelliteList;
             }
             catch (Exception ex)
