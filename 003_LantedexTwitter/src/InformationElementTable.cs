@@ -96,7 +96,7 @@ namespace Lantedex.Twitter
 		{
 			try
 			{
-				if(e.ExceptionOCurrido)
+				if(!e.ExceptionOCurrido)
 				{
 					btnCancelar.Text=WebTree.snifferCache;
 					// Se le indica que no se ha podido recuperar la informaciÃ³n

@@ -153,6 +153,11 @@ namespace Lantedex.Twitter
                 {
                     components.Dispose();
                 }
+                // The resized picture belongs to the dialog; the caller's image is left alone.
+                if (disposing && (picHashtag.Image != null))
+                {
+                    picHashtag.Image.Dispose();
+                }
                 base.Dispose(disposing);
             }
             catch (Exception ex)
