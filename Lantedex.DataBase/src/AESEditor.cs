@@ -5,7 +5,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// True for a null or empty string.
         /// </summary>
-        internal static bool UnLoadQueue(string value)
+        internal static bool IsNullOrEmpty(string value)
         {
             return string.IsNullOrEmpty(value);
         }

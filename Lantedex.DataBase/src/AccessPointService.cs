@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Binds the command to the connection.
         /// </summary>
-        internal static void UnLoadQueue(SQLiteCommand command, SQLiteConnection connection)
+        internal static void SetConnection(SQLiteCommand command, SQLiteConnection connection)
         {
             command.Connection = connection;
         }

@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// A new, empty SecureString.
         /// </summary>
-        internal static SecureString UnLoadQueue()
+        internal static SecureString NewSecureString()
         {
             return new SecureString();
         }

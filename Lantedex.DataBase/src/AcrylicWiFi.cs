@@ -8,7 +8,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Unboxes to StationStateType. A null argument throws rather than giving a default.
         /// </summary>
-        internal static StationStateType QuoteChild(object value)
+        internal static StationStateType ToStationState(object value)
         {
             return (StationStateType)value;
         }

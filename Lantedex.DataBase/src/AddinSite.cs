@@ -10,7 +10,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// A new, empty colour list with room for the given count.
         /// </summary>
-        internal static System.Collections.Generic.List<System.Drawing.Color> QuoteChild(int capacity)
+        internal static System.Collections.Generic.List<System.Drawing.Color> NewColorList(int capacity)
         {
             return new System.Collections.Generic.List<System.Drawing.Color>(capacity);
         }

@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// A new command with the given text and no connection.
         /// </summary>
-        internal static SQLiteCommand UnLoadQueue(string commandText)
+        internal static SQLiteCommand NewCommand(string commandText)
         {
             return new SQLiteCommand(commandText);
         }

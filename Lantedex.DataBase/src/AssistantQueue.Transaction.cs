@@ -10,7 +10,7 @@ namespace Lantedex.DataBase
         /// Whether a transaction is open: statements then run in it, and Commit, Rollback and
         /// Close finish it.
         /// </summary>
-        private bool UpdateDevice {
+        private bool HasTransaction {
             get {
                 try {
                     return transaction != null;
@@ -26,7 +26,7 @@ namespace Lantedex.DataBase
             /// <summary>
             /// Sets the queue's connection through its protected setter.
             /// </summary>
-            internal static void UnLoadQueue(AssistantQueue queue, SQLiteConnection connection)
+            internal static void SetConnection(AssistantQueue queue, SQLiteConnection connection)
             {
                 queue.Connection = connection;
             }

@@ -37,8 +37,8 @@ namespace Lantedex.DataBase
             databaseExtension = extension;
             // The folder is created here when the check finds it missing, so later path checks and
             // backups can rely on it.
-            if (!PartitionType.UnLoadQueue(folder)) {
-                DirectoryInfo j = ReceiverTree.UnLoadQueue(folder);
+            if (!PartitionType.DirectoryExists(folder)) {
+                DirectoryInfo j = ReceiverTree.CreateDirectory(folder);
             }
         }
 
@@ -118,7 +118,7 @@ namespace Lantedex.DataBase
                 try {
                     // The emptiness test of the password is turned into 0 or 1 and compared with a
                     // fixed value to decide whether a key is present.
-                    return (AESEditor.UnLoadQueue(Password) ? 1 : 0) == UserList.UnLoadQueue(516);
+                    return (AESEditor.IsNullOrEmpty(Password) ? 1 : 0) == UserList.UnLoadQueue(516);
                 } catch (Exception x) {
                     ControlPacketResolver.UnLoadQueue(x, this);
                     throw;
@@ -138,18 +138,18 @@ namespace Lantedex.DataBase
             int          i    = 0;
             char         temp = new char();
             try {
-                p = AcrylicEditor.UnLoadQueue();
+                p = AcrylicEditor.NewSecureString();
                 // For an empty input the method returns an empty SecureString without copying any
                 // characters.
-                if (!AESEditor.UnLoadQueue(value)) {
-                    b    = ReferenceSite.UnLoadQueue(value);
-                    iv   = PromiscuousSite.UnLoadQueue(value, UserList.UnLoadQueue(520), b);
+                if (!AESEditor.IsNullOrEmpty(value)) {
+                    b    = ReferenceSite.Length(value);
+                    iv   = PromiscuousSite.ToCharArray(value, UserList.UnLoadQueue(520), b);
                     i    = UserList.UnLoadQueue(524);
                     // The characters are copied one by one into the SecureString through the loop
                     // counter and its step.
-                    while (i < InformationElementContext.UnLoadQueue(iv)) {
+                    while (i < InformationElementContext.Length(iv)) {
                         temp = iv[i];
-                        PSKDesigner.UnLoadQueue(p, temp);
+                        PSKDesigner.AppendChar(p, temp);
                         i += UserList.UnLoadQueue(528);
                     }
                 }
@@ -173,10 +173,10 @@ namespace Lantedex.DataBase
                 // The unmanaged buffer is released in finally even when the conversion fails, so
                 // the clear text does not stay in native memory.
                 try {
-                    p      = UpdateInvoker.UnLoadQueue(value);
-                    intput = WepScope.UnLoadQueue(p);
+                    p      = UpdateInvoker.ToGlobalAllocUnicode(value);
+                    intput = WepScope.PtrToStringUni(p);
                 } finally {
-                    GeoTagTree.UnLoadQueue(p);
+                    GeoTagTree.ZeroFree(p);
                 }
                 return intput;
             } catch (Exception e) {
@@ -197,16 +197,16 @@ namespace Lantedex.DataBase
             try {
                 // The connection string is built from the prefix, the file path and a fixed
                 // suffix. The key part is added only when HasPassword holds.
-                string b = typeDesigner.QuoteChild(ConnectionPrefix, FilePath, LantedexDictionary.UnLoadQueue(273));
+                string b = typeDesigner.Concat(ConnectionPrefix, FilePath, LantedexDictionary.UnLoadQueue(273));
                 string key;
                 if (!HasPassword) {
                     key = string.Empty;
                 } else {
                     // The password is wrapped between fixed text pieces before it is appended to
                     // the connection string.
-                    key = typeDesigner.QuoteChild(LantedexDictionary.UnLoadQueue(284), RetriesEditor.UnLoadQueue(Password), LantedexDictionary.UnLoadQueue(305));
+                    key = typeDesigner.Concat(LantedexDictionary.UnLoadQueue(284), RetriesEditor.ToText(Password), LantedexDictionary.UnLoadQueue(305));
                 }
-                return DockingPaneProvider.QuoteChild(b, key);
+                return DockingPaneProvider.Concat(b, key);
             } catch (Exception x) {
                 ControlPacketResolver.UnLoadQueue(x, this);
                 throw;
@@ -219,7 +219,7 @@ namespace Lantedex.DataBase
         /// <returns>Dirección base de datos</returns>
         protected virtual string BuildConnectionString() {
             try {
-                return typeDesigner.QuoteChild(ConnectionPrefix, FilePath, LantedexDictionary.UnLoadQueue(308));
+                return typeDesigner.Concat(ConnectionPrefix, FilePath, LantedexDictionary.UnLoadQueue(308));
             } catch (Exception e) {
                 ControlPacketResolver.UnLoadQueue(e, this);
                 throw;
@@ -294,10 +294,10 @@ namespace Lantedex.DataBase
                     string         s;
                     // An empty value clears the stored name. Any other value gets the configured
                     // extension added.
-                    if (AESEditor.UnLoadQueue(value)) {
+                    if (AESEditor.IsNullOrEmpty(value)) {
                         s = string.Empty;
                     }
-                    else s = DockingPaneProvider.QuoteChild(value, databaseExtension);
+                    else s = DockingPaneProvider.Concat(value, databaseExtension);
                     assistantQueue.databaseFile = s;
                 } catch (Exception e) {
                     ControlPacketResolver.JoinView(e, this, value);
@@ -314,12 +314,12 @@ namespace Lantedex.DataBase
                 try {
                     // An empty folder makes FilePath throw, so every member that builds the path
                     // needs a folder set in the constructor.
-                    if (AESEditor.UnLoadQueue(databaseFolder)) {
-                        throw DestinationLoader.UnLoadQueue(LantedexDictionary.UnLoadQueue(317));
+                    if (AESEditor.IsNullOrEmpty(databaseFolder)) {
+                        throw DestinationLoader.NewException(LantedexDictionary.UnLoadQueue(317));
                     }
                     // The path is made of the folder, the platform separator and the current file
                     // name. An empty file name therefore gives a path ending in the separator.
-                    return SolutionStack.UnLoadQueue(LantedexDictionary.UnLoadQueue(392), databaseFolder, Path.DirectorySeparatorChar, databaseFile);
+                    return SolutionStack.Format(LantedexDictionary.UnLoadQueue(392), databaseFolder, Path.DirectorySeparatorChar, databaseFile);
                 } catch (Exception e) {
                     ControlPacketResolver.UnLoadQueue(e, this);
                     throw;
@@ -343,17 +343,17 @@ namespace Lantedex.DataBase
                     return;
                 }
                 counter  = UserList.UnLoadQueue(532);
-                filepath = typeDesigner.QuoteChild(LantedexDictionary.UnLoadQueue(411), FilePath, LantedexDictionary.UnLoadQueue(426));
+                filepath = typeDesigner.Concat(LantedexDictionary.UnLoadQueue(411), FilePath, LantedexDictionary.UnLoadQueue(426));
                 // The candidate name is rebuilt with a growing counter until no file with that
                 // name exists, so an older backup is never overwritten.
                 while (FileExists(filepath)) {
-                    filepath = SolutionStack.UnLoadQueue(LantedexDictionary.UnLoadQueue(439), FilePath, counter, LantedexDictionary.UnLoadQueue(426));
+                    filepath = SolutionStack.Format(LantedexDictionary.UnLoadQueue(439), FilePath, counter, LantedexDictionary.UnLoadQueue(426));
                     counter += UserList.UnLoadQueue(536);
                 }
                 // A failed copy is ignored, and the backup step never stops the caller from going
                 // on.
                 try {
-                    StationQueue.UnLoadQueue(FilePath, filepath);
+                    StationQueue.Copy(FilePath, filepath);
                 } catch {
                 }
             } catch (Exception e) {
@@ -371,7 +371,7 @@ namespace Lantedex.DataBase
             try {
                 // The table name is put straight into the statement text. The command is disposed
                 // after it runs.
-                return Execute(AntiDebugInfo.UnLoadQueue(typeDesigner.QuoteChild(LantedexDictionary.UnLoadQueue(466), name, LantedexDictionary.UnLoadQueue(305))), UserList.UnLoadQueue(540) != 0);
+                return Execute(AntiDebugInfo.NewCommand(typeDesigner.Concat(LantedexDictionary.UnLoadQueue(466), name, LantedexDictionary.UnLoadQueue(305))), UserList.UnLoadQueue(540) != 0);
             } catch (Exception e) {
                 ControlPacketResolver.JoinView(e, this, name);
                 throw;
@@ -386,8 +386,8 @@ namespace Lantedex.DataBase
             try {
                 // The table names come from a query, and each one is removed through Dequeue. The
                 // result of each removal is not checked.
-                foreach (object[] ak in Query(AntiDebugInfo.UnLoadQueue(LantedexDictionary.UnLoadQueue(491)), UserList.UnLoadQueue(544) != 0)) {
-                    bool z = Dequeue(RetriesEditor.UnLoadQueue(ak[UserList.UnLoadQueue(548)]));
+                foreach (object[] ak in Query(AntiDebugInfo.NewCommand(LantedexDictionary.UnLoadQueue(491)), UserList.UnLoadQueue(544) != 0)) {
+                    bool z = Dequeue(RetriesEditor.ToText(ak[UserList.UnLoadQueue(548)]));
                 }
             } catch {
                 return UserList.UnLoadQueue(552) != 0;
@@ -402,8 +402,8 @@ namespace Lantedex.DataBase
                 try {
                     // With no connection object, a fixed value is returned instead of the state
                     // comparison.
-                    if (RssiSerializer.UnLoadQueue(this) != null) {
-                        return (int) LongitudeManager.UnLoadQueue(RssiSerializer.UnLoadQueue(this)) == UserList.UnLoadQueue(560);
+                    if (RssiSerializer.Connection(this) != null) {
+                        return (int) LongitudeManager.State(RssiSerializer.Connection(this)) == UserList.UnLoadQueue(560);
                     }
                     return UserList.UnLoadQueue(564) != 0;
                 } catch (Exception e) {
@@ -423,8 +423,8 @@ namespace Lantedex.DataBase
                 try {
                     // This matches IsOpen but compares the connection state with a different
                     // value.
-                    if (RssiSerializer.UnLoadQueue(this) != null) {
-                        return (int) LongitudeManager.UnLoadQueue(RssiSerializer.UnLoadQueue(this)) == UserList.UnLoadQueue(568);
+                    if (RssiSerializer.Connection(this) != null) {
+                        return (int) LongitudeManager.State(RssiSerializer.Connection(this)) == UserList.UnLoadQueue(568);
                     }
                     return UserList.UnLoadQueue(572) != 0;
                 } catch (Exception e) {
@@ -456,7 +456,7 @@ namespace Lantedex.DataBase
         /// <returns>Existe</returns>
         private bool Exists(string name) {
             try {
-                return FileExists(SolutionStack.UnLoadQueue(LantedexDictionary.UnLoadQueue(392), databaseFolder, Path.DirectorySeparatorChar, DockingPaneProvider.QuoteChild(name, databaseExtension)));
+                return FileExists(SolutionStack.Format(LantedexDictionary.UnLoadQueue(392), databaseFolder, Path.DirectorySeparatorChar, DockingPaneProvider.Concat(name, databaseExtension)));
             } catch (Exception e) {
                 ControlPacketResolver.JoinView(e, this, name);
                 throw;
@@ -470,7 +470,7 @@ namespace Lantedex.DataBase
         /// <returns>Existe</returns>
         protected virtual bool FileExists(string path) {
             try {
-                return ChannelTable.UnLoadQueue(path);
+                return ChannelTable.FileExists(path);
             } catch (Exception e) {
                 ControlPacketResolver.JoinView(e, this, path);
                 throw;
@@ -500,8 +500,8 @@ namespace Lantedex.DataBase
                     }
                     // The key is built into the connection string here, unlike Open, which applies
                     // the password after the connection is created.
-                    ShitType.UnLoadQueue(this, ExpressionTable.UnLoadQueue(BuildEncryptedConnectionString()));
-                    MPDUEventArgs.UnLoadQueue(RssiSerializer.UnLoadQueue(this));
+                    ShitType.SetConnection(this, ExpressionTable.NewConnection(BuildEncryptedConnectionString()));
+                    MPDUEventArgs.Open(RssiSerializer.Connection(this));
                 } catch (Exception) {
                 }
                 return IsOpen;
@@ -523,7 +523,7 @@ namespace Lantedex.DataBase
         public virtual bool Open(string fileName, List<string> tables, string password = "", bool backup = false) {
             Exception ex = null;
             try {
-                NativeEditor.Monitordriver(LantedexDictionary.UnLoadQueue(592));
+                NativeEditor.Print(LantedexDictionary.UnLoadQueue(592));
                 if (IsOpen) {
                     return UserList.UnLoadQueue(584) != 0;
                 }
@@ -537,31 +537,31 @@ namespace Lantedex.DataBase
                     // Any failure while touching the existing file here is swallowed, so opening
                     // goes on and a missing or locked file only shows up later through IsOpen.
                     try {
-                        IBSSTable.UnLoadQueue(FilePath);
+                        IBSSTable.Touch(FilePath);
                     } catch {
                     }
                 }
                 /// Open Conection
-                ShitType.UnLoadQueue(this, ExpressionTable.UnLoadQueue(BuildConnectionString()));
+                ShitType.SetConnection(this, ExpressionTable.NewConnection(BuildConnectionString()));
                 // The password is applied only when HasPassword holds. Otherwise the file is
                 // opened with no key.
                 if (HasPassword) {
-                    RssiSite.UnLoadQueue(RssiSerializer.UnLoadQueue(this), Password);
+                    RssiSite.SetPassword(RssiSerializer.Connection(this), Password);
                 }
-                MPDUEventArgs.UnLoadQueue(RssiSerializer.UnLoadQueue(this));
+                MPDUEventArgs.Open(RssiSerializer.Connection(this));
                 // The state is read into a local so that it can be passed by reference to the
                 // logging call below.
                 bool connected = IsOpen;
-                NativeEditor.UnLoadQueue(DockingPaneProvider.QuoteChild(LantedexDictionary.UnLoadQueue(603), KeyInfo.UnLoadQueue(ref connected)));
+                NativeEditor.WriteLine(DockingPaneProvider.Concat(LantedexDictionary.UnLoadQueue(603), KeyInfo.ToText(ref connected)));
                 // The setup statements run only on a connection that really opened. A null list is
                 // skipped rather than treated as an error.
                 if (IsOpen && tables != null) {
-                    if (HeatmapHelper.UnLoadQueue(tables) > UserList.UnLoadQueue(588)) {
+                    if (HeatmapHelper.Count(tables) > UserList.UnLoadQueue(588)) {
                         // All setup statements share one transaction, so they are committed
                         // together in a single Commit.
                         BeginTransaction();
                         foreach (string tb in tables)
-                            using (SQLiteCommand command = AntiDebugInfo.UnLoadQueue(tb))
+                            using (SQLiteCommand command = AntiDebugInfo.NewCommand(tb))
                                 ExecuteInTransaction(command);
                         Commit();
                     }
@@ -570,10 +570,10 @@ namespace Lantedex.DataBase
                 ex = d;
                 // A failed setup statement rolls the shared transaction back, and Open reports the
                 // failure.
-                if (UpdateDevice) {
+                if (HasTransaction) {
                     Rollback();
                 }
-                NativeEditor.UnLoadQueue(DockingPaneProvider.QuoteChild(LantedexDictionary.UnLoadQueue(608), ex == null ? ReservedList.ReservedPosition : RetriesEditor.UnLoadQueue(ex)));
+                NativeEditor.WriteLine(DockingPaneProvider.Concat(LantedexDictionary.UnLoadQueue(608), ex == null ? ReservedList.ReservedPosition : RetriesEditor.ToText(ex)));
             }
             return ex == null && IsOpen;
         }
@@ -586,10 +586,10 @@ namespace Lantedex.DataBase
             try {
                 // Each close step is wrapped, so a failure in commit, setup or close still lets
                 // the connection field be reset below.
-                if (RssiSerializer.UnLoadQueue(this) != null) {
+                if (RssiSerializer.Connection(this) != null) {
                     try {
                         /// Commit
-                        if (UpdateDevice) {
+                        if (HasTransaction) {
                             Commit();
                         }
                         // When reset is requested, the creation statement is run once more before
@@ -599,14 +599,14 @@ namespace Lantedex.DataBase
                         }
                         /// Close
                         if (IsOpen) {
-                            HeatmapEditor.UnLoadQueue(RssiSerializer.UnLoadQueue(this));
+                            HeatmapEditor.Close(RssiSerializer.Connection(this));
                         }
-                        ComponentEditor.UnLoadQueue(RssiSerializer.UnLoadQueue(this));
+                        ComponentEditor.Dispose(RssiSerializer.Connection(this));
                     } catch {
                     }
                     // The connection field is cleared even when closing failed, so a later Open
                     // can create a fresh connection.
-                    ShitType.UnLoadQueue(this, PromiscuousConverter.ReservedPosition);
+                    ShitType.SetConnection(this, PromiscuousConverter.ReservedPosition);
                 }
                 // The file name is cleared on every Close, so FilePath no longer points at the
                 // previous file.
@@ -649,11 +649,11 @@ namespace Lantedex.DataBase
                 try {
                     // The flag passed by reference records whether the guard was taken. The
                     // finally block releases it only in that case.
-                    DataPacketEditor.UnLoadQueue(assistantQueue, ref w);
-                    transaction = WindowFactory.UnLoadQueue(RssiSerializer.UnLoadQueue(this));
+                    DataPacketEditor.Enter(assistantQueue, ref w);
+                    transaction = WindowFactory.BeginTransaction(RssiSerializer.Connection(this));
                 } finally {
                     if (w) {
-                        UPnPType.UnLoadQueue(assistantQueue);
+                        UPnPType.Exit(assistantQueue);
                     }
                 }
             } catch (Exception e) {
@@ -673,9 +673,9 @@ namespace Lantedex.DataBase
                 }
                 // The command is bound to the current transaction and run only under this
                 // condition. Otherwise it is skipped without any error.
-                if (UpdateDevice) {
-                    ScreenService.UnLoadQueue(command, transaction);
-                    int o = CryptoHelper.UnLoadQueue(command);
+                if (HasTransaction) {
+                    ScreenService.SetTransaction(command, transaction);
+                    int o = CryptoHelper.ExecuteNonQuery(command);
                 }
             } catch (Exception e) {
                 ControlPacketResolver.JoinView(e, this, command);
@@ -694,19 +694,19 @@ namespace Lantedex.DataBase
                 AssistantQueue assistantQueue = this;
                 bool           w              = UserList.UnLoadQueue(596) != 0;
                 try {
-                    DataPacketEditor.UnLoadQueue(assistantQueue, ref w);
+                    DataPacketEditor.Enter(assistantQueue, ref w);
                     // The transaction is disposed whether or not it was committed. The field is
                     // then cleared either way, so a second Commit does nothing.
                     if (transaction != null) {
-                        if (UpdateDevice) {
-                            PartitionScope.UnLoadQueue(transaction);
+                        if (HasTransaction) {
+                            PartitionScope.Commit(transaction);
                         }
-                        TRUEDictionary.UnLoadQueue(transaction);
+                        TRUEDictionary.Dispose(transaction);
                     }
                     transaction = NetworksProvider.nextMac;
                 } finally {
                     if (w) {
-                        UPnPType.UnLoadQueue(assistantQueue);
+                        UPnPType.Exit(assistantQueue);
                     }
                 }
             } catch (Exception e) {
@@ -726,19 +726,19 @@ namespace Lantedex.DataBase
                 AssistantQueue assistantQueue = this;
                 bool           w              = UserList.UnLoadQueue(600) != 0;
                 try {
-                    DataPacketEditor.UnLoadQueue(assistantQueue, ref w);
+                    DataPacketEditor.Enter(assistantQueue, ref w);
                     // This mirrors Commit: the transaction is rolled back only under the same
                     // condition, then disposed and cleared.
                     if (transaction != null) {
-                        if (UpdateDevice) {
-                            ToleranceEditor.UnLoadQueue(transaction);
+                        if (HasTransaction) {
+                            ToleranceEditor.Rollback(transaction);
                         }
-                        TRUEDictionary.UnLoadQueue(transaction);
+                        TRUEDictionary.Dispose(transaction);
                     }
                     transaction = NetworksProvider.nextMac;
                 } finally {
                     if (w) {
-                        UPnPType.UnLoadQueue(assistantQueue);
+                        UPnPType.Exit(assistantQueue);
                     }
                 }
             } catch (Exception e) {
@@ -765,14 +765,14 @@ namespace Lantedex.DataBase
                 }
                 // The creation statement runs on a new command, and that command is always
                 // released in finally.
-                b = NotesOptions.UnLoadQueue(RssiSerializer.UnLoadQueue(this));
+                b = NotesOptions.CreateCommand(RssiSerializer.Connection(this));
                 try {
-                    ObfuscatedLicDictionary.UnLoadQueue(b, LantedexDictionary.UnLoadQueue(683));
-                    int exec = CryptoHelper.UnLoadQueue(b);
+                    ObfuscatedLicDictionary.SetCommandText(b, LantedexDictionary.UnLoadQueue(683));
+                    int exec = CryptoHelper.ExecuteNonQuery(b);
                     y   = UserList.UnLoadQueue(644) != 0;
                 } finally {
                     if (b != null) {
-                        DNSResolver.UnLoadQueue(b);
+                        DNSResolver.Dispose(b);
                     }
                 }
                 return y;
@@ -796,14 +796,14 @@ namespace Lantedex.DataBase
                 if (IsClosed) {
                     return UserList.UnLoadQueue(648) != 0;
                 }
-                de = NotesOptions.UnLoadQueue(RssiSerializer.UnLoadQueue(this));
+                de = NotesOptions.CreateCommand(RssiSerializer.Connection(this));
                 try {
-                    ObfuscatedLicDictionary.UnLoadQueue(de, query);
-                    int exec = CryptoHelper.UnLoadQueue(de);
+                    ObfuscatedLicDictionary.SetCommandText(de, query);
+                    int exec = CryptoHelper.ExecuteNonQuery(de);
                     df = UserList.UnLoadQueue(652) != 0;
                 } finally {
                     if (de != null) {
-                        DNSResolver.UnLoadQueue(de);
+                        DNSResolver.Dispose(de);
                     }
                 }
                 return df;
@@ -828,14 +828,14 @@ namespace Lantedex.DataBase
                     return UserList.UnLoadQueue(656) != 0;
                 }
                 try {
-                    AccessPointService.UnLoadQueue(command, RssiSerializer.UnLoadQueue(this));
-                    int exec = CryptoHelper.UnLoadQueue(command);
+                    AccessPointService.SetConnection(command, RssiSerializer.Connection(this));
+                    int exec = CryptoHelper.ExecuteNonQuery(command);
                     return UserList.UnLoadQueue(664) != 0;
                 } catch {
                     return UserList.UnLoadQueue(660) != 0;
                 } finally {
                     if (dispose) {
-                        ComponentEditor.UnLoadQueue(command);
+                        ComponentEditor.Dispose(command);
                     }
                 }
             } catch (Exception e) {
@@ -852,7 +852,7 @@ namespace Lantedex.DataBase
         /// <returns>List object[]</returns>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public List<object[]> Query(SQLiteCommand command, bool dispose = false) {
-            List<object[]> de = PowerContext.UnLoadQueue();
+            List<object[]> de = PowerContext.NewRowList();
             // A null command or a closed connection gives an empty list, not null.
             if (command == null || IsClosed) {
                 return de;
@@ -860,28 +860,28 @@ namespace Lantedex.DataBase
             SQLiteDataReader sQLiteataReader = null;
             object[]         ck             = null;
             try {
-                AccessPointService.UnLoadQueue(command, RssiSerializer.UnLoadQueue(this));
-                sQLiteataReader = RegistryProvider.UnLoadQueue(command);
+                AccessPointService.SetConnection(command, RssiSerializer.Connection(this));
+                sQLiteataReader = RegistryProvider.ExecuteReader(command);
                 ck              = null;
-                while (ClientRequestingOptions.UnLoadQueue(sQLiteataReader))
-                    if (WirelessTable.UnLoadQueue(sQLiteataReader) > UserList.UnLoadQueue(668)) {
-                        ck = indexList.UnLoadQueue(WirelessTable.UnLoadQueue(sQLiteataReader));
-                        int rowsAffected = HeatmapSet.UnLoadQueue(sQLiteataReader, ck);
-                        ControlPacketSerializer.UnLoadQueue(de, ck);
+                while (ClientRequestingOptions.Read(sQLiteataReader))
+                    if (WirelessTable.FieldCount(sQLiteataReader) > UserList.UnLoadQueue(668)) {
+                        ck = indexList.NewArray(WirelessTable.FieldCount(sQLiteataReader));
+                        int rowsAffected = HeatmapSet.GetValues(sQLiteataReader, ck);
+                        ControlPacketSerializer.Add(de, ck);
                     }
             } catch (Exception ex) {
-                object[] cl = ControlStack.UnLoadQueue(UserList.UnLoadQueue(672));
-                cl[UserList.UnLoadQueue(676)] = SeenDALoader.UnLoadQueue(ex);
+                object[] cl = ControlStack.NewArray(UserList.UnLoadQueue(672));
+                cl[UserList.UnLoadQueue(676)] = SeenDALoader.Message(ex);
                 object[] array = cl;
-                ControlPacketSerializer.UnLoadQueue(de, array);
+                ControlPacketSerializer.Add(de, array);
             } finally {
                 // The reader is always released here, and the command is released too when dispose
                 // is set.
                 if (sQLiteataReader != null) {
-                    SymbolManager.UnLoadQueue(sQLiteataReader);
+                    SymbolManager.Dispose(sQLiteataReader);
                 }
                 if (dispose) {
-                    ComponentEditor.UnLoadQueue(command);
+                    ComponentEditor.Dispose(command);
                 }
             }
             return de;
@@ -896,11 +896,11 @@ namespace Lantedex.DataBase
             List<object[]> u = null;
             int            s = default;
             try {
-                u = Query(AntiDebugInfo.UnLoadQueue(typeDesigner.QuoteChild(LantedexDictionary.UnLoadQueue(698), table, LantedexDictionary.UnLoadQueue(787))), UserList.UnLoadQueue(680) != 0);
+                u = Query(AntiDebugInfo.NewCommand(typeDesigner.Concat(LantedexDictionary.UnLoadQueue(698), table, LantedexDictionary.UnLoadQueue(787))), UserList.UnLoadQueue(680) != 0);
                 // The value is read only when the result list and its first row pass both checks.
                 // Otherwise a fixed fallback value is returned.
-                if (CommandType.UnLoadQueue(u) != 0 && TreeNodeInvoker.UnLoadQueue(MenuItemOptions.UnLoadQueue(u, UserList.UnLoadQueue(684))) != 0) {
-                    s = StationConverter.ey(MenuItemOptions.UnLoadQueue(u, UserList.UnLoadQueue(692))[UserList.UnLoadQueue(696)]);
+                if (CommandType.Count(u) != 0 && TreeNodeInvoker.Length(MenuItemOptions.Row(u, UserList.UnLoadQueue(684))) != 0) {
+                    s = StationConverter.ToInt32(MenuItemOptions.Row(u, UserList.UnLoadQueue(692))[UserList.UnLoadQueue(696)]);
                     // A result below the lower bound is replaced by a fixed value, so callers
                     // never see a smaller id.
                     return s < UserList.UnLoadQueue(700) ? UserList.UnLoadQueue(704) : s;
@@ -923,7 +923,7 @@ namespace Lantedex.DataBase
                 // The key column and the query are combined into one statement, and the first cell
                 // of the first row is taken as the result. An empty result makes the indexing
                 // throw, and the catch below handles it.
-                g = StationConverter.ey(MenuItemOptions.UnLoadQueue(Query(AntiDebugInfo.UnLoadQueue(NodeProvider.UnLoadQueue(LantedexDictionary.UnLoadQueue(790), query, LantedexDictionary.UnLoadQueue(813), keyColumn)), UserList.UnLoadQueue(712) != 0), UserList.UnLoadQueue(716))[UserList.UnLoadQueue(720)]);
+                g = StationConverter.ToInt32(MenuItemOptions.Row(Query(AntiDebugInfo.NewCommand(NodeProvider.Concat(LantedexDictionary.UnLoadQueue(790), query, LantedexDictionary.UnLoadQueue(813), keyColumn)), UserList.UnLoadQueue(712) != 0), UserList.UnLoadQueue(716))[UserList.UnLoadQueue(720)]);
                 // A value below the bound is replaced by a fixed value.
                 return g >= UserList.UnLoadQueue(724) ? g : UserList.UnLoadQueue(728);
             } catch (Exception) {

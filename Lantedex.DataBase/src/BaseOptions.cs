@@ -8,7 +8,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Appends the colour to the list.
         /// </summary>
-        internal static void QuoteChild(List<Color> colors, Color color)
+        internal static void Add(List<Color> colors, Color color)
         {
             colors.Add(color);
         }

@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// True when the file exists; false for a folder or a bad path.
         /// </summary>
-        internal static bool UnLoadQueue(string path)
+        internal static bool FileExists(string path)
         {
             return File.Exists(path);
         }

@@ -8,6 +8,6 @@ namespace Lantedex.Common
         /// <summary>
         /// Folder of the database files, under the user's local application data.
         /// </summary>
-        internal static readonly string DestroyARP = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Lantedex");
+        internal static readonly string DataFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Lantedex");
     }
 }

@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Moves to the next row; false when there is none.
         /// </summary>
-        internal static bool UnLoadQueue(SQLiteDataReader reader)
+        internal static bool Read(SQLiteDataReader reader)
         {
             return reader.Read();
         }

@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Number of rows in the list.
         /// </summary>
-        internal static int UnLoadQueue(List<object[]> rows)
+        internal static int Count(List<object[]> rows)
         {
             return rows.Count;
         }

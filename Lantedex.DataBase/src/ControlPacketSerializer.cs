@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Appends the row to the list.
         /// </summary>
-        internal static void UnLoadQueue(List<object[]> rows, object[] row)
+        internal static void Add(List<object[]> rows, object[] row)
         {
             rows.Add(row);
         }

@@ -5,7 +5,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Allocates an object array of null elements; a negative length throws.
         /// </summary>
-        internal static object[] UnLoadQueue(int length)
+        internal static object[] NewArray(int length)
         {
             return new object[length];
         }

@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// An opaque colour from its three parts.
         /// </summary>
-        internal static Color QuoteChild(int red, int green, int blue)
+        internal static Color FromRgb(int red, int green, int blue)
         {
             return Color.FromArgb(red, green, blue);
         }

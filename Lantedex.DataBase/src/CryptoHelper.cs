@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Runs the command and returns the number of rows changed.
         /// </summary>
-        internal static int UnLoadQueue(SQLiteCommand command)
+        internal static int ExecuteNonQuery(SQLiteCommand command)
         {
             return command.ExecuteNonQuery();
         }

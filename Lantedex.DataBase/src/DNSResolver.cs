@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Disposes the command.
         /// </summary>
-        internal static void UnLoadQueue(SQLiteCommand command)
+        internal static void Dispose(SQLiteCommand command)
         {
             command.Dispose();
         }

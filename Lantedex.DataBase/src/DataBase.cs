@@ -38,7 +38,7 @@ namespace Lantedex.DataBase
 		/// <summary>
 		/// The text form of the flag.
 		/// </summary>
-		internal static string UnLoadQueue(ref bool value)
+		internal static string ToText(ref bool value)
 		{
 			return value.ToString();
 		}
@@ -66,7 +66,7 @@ namespace Lantedex.DataBase
 		/// <summary>
 		/// Opens the connection.
 		/// </summary>
-		internal static void UnLoadQueue(SQLiteConnection connection)
+		internal static void Open(SQLiteConnection connection)
 		{
 			connection.Open();
 		}
@@ -96,7 +96,7 @@ namespace Lantedex.DataBase
 		/// <summary>
 		/// The row at the index; an index out of range throws.
 		/// </summary>
-		internal static object[] UnLoadQueue(System.Collections.Generic.List<object[]> rows, int index)
+		internal static object[] Row(System.Collections.Generic.List<object[]> rows, int index)
 		{
 			return rows[index];
 		}
@@ -146,7 +146,7 @@ namespace Lantedex.DataBase
 		/// <summary>
 		/// A new command bound to the connection.
 		/// </summary>
-		internal static SQLiteCommand UnLoadQueue(SQLiteConnection connection)
+		internal static SQLiteCommand CreateCommand(SQLiteConnection connection)
 		{
 			return connection.CreateCommand();
 		}
@@ -174,7 +174,7 @@ namespace Lantedex.DataBase
 		/// <summary>
 		/// Appends the character to the secure string.
 		/// </summary>
-		internal static void UnLoadQueue(System.Security.SecureString value, char c)
+		internal static void AppendChar(System.Security.SecureString value, char c)
 		{
 			value.AppendChar(c);
 		}
@@ -207,7 +207,7 @@ namespace Lantedex.DataBase
 		/// <summary>
 		/// True when the folder exists.
 		/// </summary>
-		internal static bool UnLoadQueue(string path)
+		internal static bool DirectoryExists(string path)
 		{
 			return System.IO.Directory.Exists(path);
 		}
@@ -272,7 +272,7 @@ namespace Lantedex.DataBase
 		/// <summary>
 		/// Character count of the string. A null string throws on Length.
 		/// </summary>
-		internal static int UnLoadQueue(string value)
+		internal static int Length(string value)
 		{
 			return value.Length;
 		}
@@ -341,7 +341,7 @@ namespace Lantedex.DataBase
 		/// <summary>
 		/// The text form of the object. A null object throws.
 		/// </summary>
-		internal static string UnLoadQueue(object value)
+		internal static string ToText(object value)
 		{
 			return value.ToString();
 		}
@@ -356,7 +356,7 @@ namespace Lantedex.DataBase
 		/// <summary>
 		/// The queue's connection, null while none is open.
 		/// </summary>
-		internal static SQLiteConnection UnLoadQueue(AssistantQueue queue)
+		internal static SQLiteConnection Connection(AssistantQueue queue)
 		{
 			return queue.Connection;
 		}
@@ -406,7 +406,7 @@ namespace Lantedex.DataBase
 		/// <summary>
 		/// Formats three values into the format string.
 		/// </summary>
-		internal static string UnLoadQueue(string format, object arg0, object arg1, object arg2)
+		internal static string Format(string format, object arg0, object arg1, object arg2)
 		{
 			return string.Format(format, arg0, arg1, arg2);
 		}
@@ -434,7 +434,7 @@ namespace Lantedex.DataBase
 		/// <summary>
 		/// Copies the file; an existing destination throws.
 		/// </summary>
-		internal static void UnLoadQueue(string sourceFileName, string destFileName)
+		internal static void Copy(string sourceFileName, string destFileName)
 		{
 			System.IO.File.Copy(sourceFileName, destFileName);
 		}
@@ -530,7 +530,7 @@ namespace Lantedex.DataBase
 		/// <summary>
 		/// Releases the object's lock.
 		/// </summary>
-		internal static void UnLoadQueue(object value)
+		internal static void Exit(object value)
 		{
 			System.Threading.Monitor.Exit(value);
 		}

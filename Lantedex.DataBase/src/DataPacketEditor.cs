@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Takes the object's lock and records in lockTaken that it was taken.
         /// </summary>
-        internal static void UnLoadQueue(object value, ref bool lockTaken)
+        internal static void Enter(object value, ref bool lockTaken)
         {
             Monitor.Enter(value, ref lockTaken);
         }

@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// A new exception with the given message, for the caller to throw.
         /// </summary>
-        internal static Exception UnLoadQueue(string message)
+        internal static Exception NewException(string message)
         {
             return new Exception(message);
         }

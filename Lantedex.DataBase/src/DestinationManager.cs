@@ -8,7 +8,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// The enumerator as IDisposable, or null when it is not one.
         /// </summary>
-        internal static IDisposable QuoteChild(IEnumerator enumerator)
+        internal static IDisposable AsDisposable(IEnumerator enumerator)
         {
             return enumerator as IDisposable;
         }

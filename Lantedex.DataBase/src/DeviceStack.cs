@@ -10,7 +10,7 @@ namespace Lantedex.DataBase
     public sealed class DeviceStack : SsidSite
     {
         public DeviceStack() :
-            base(ClientRequestingDesigner.DestroyARP, TkipToken.QuoteChild(651)) {}
+            base(ClientRequestingDesigner.DataFolder, TkipToken.QuoteChild(651)) {}
     }
 
 }

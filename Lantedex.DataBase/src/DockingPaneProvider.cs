@@ -8,7 +8,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Concatenates two strings. A null part counts as empty.
         /// </summary>
-        internal static string QuoteChild(string left, string right)
+        internal static string Concat(string left, string right)
         {
             return left + right;
         }

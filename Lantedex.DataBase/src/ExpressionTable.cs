@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// A new, closed connection for the given connection string.
         /// </summary>
-        internal static SQLiteConnection UnLoadQueue(string connectionString)
+        internal static SQLiteConnection NewConnection(string connectionString)
         {
             return new SQLiteConnection(connectionString);
         }

@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// The values of the enum type, in value order.
         /// </summary>
-        internal static Array QuoteChild(Type enumType)
+        internal static Array GetValues(Type enumType)
         {
             return Enum.GetValues(enumType);
         }

@@ -8,7 +8,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Zeroes and frees unmanaged memory holding a copied secure string.
         /// </summary>
-        internal static void UnLoadQueue(IntPtr pointer)
+        internal static void ZeroFree(IntPtr pointer)
         {
             Marshal.ZeroFreeGlobalAllocUnicode(pointer);
         }

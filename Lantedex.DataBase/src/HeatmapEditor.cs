@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Closes the connection.
         /// </summary>
-        internal static void UnLoadQueue(SQLiteConnection connection)
+        internal static void Close(SQLiteConnection connection)
         {
             connection.Close();
         }

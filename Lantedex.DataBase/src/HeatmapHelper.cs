@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Number of items in the list.
         /// </summary>
-        internal static int UnLoadQueue(List<string> items)
+        internal static int Count(List<string> items)
         {
             return items.Count;
         }

@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Copies the current row's values into the array and returns how many were copied.
         /// </summary>
-        internal static int UnLoadQueue(SQLiteDataReader reader, object[] values)
+        internal static int GetValues(SQLiteDataReader reader, object[] values)
         {
             return reader.GetValues(values);
         }

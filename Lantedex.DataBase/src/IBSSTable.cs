@@ -8,7 +8,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Touches the file: its last access time becomes now.
         /// </summary>
-        internal static void UnLoadQueue(string path)
+        internal static void Touch(string path)
         {
             File.SetLastAccessTime(path, DateTime.Now);
         }

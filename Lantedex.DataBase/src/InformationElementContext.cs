@@ -5,7 +5,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Character count of the array. A null array throws on Length.
         /// </summary>
-        internal static int UnLoadQueue(char[] items)
+        internal static int Length(char[] items)
         {
             return items.Length;
         }

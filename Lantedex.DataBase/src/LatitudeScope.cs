@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Disposes the object.
         /// </summary>
-        internal static void QuoteChild(IDisposable value)
+        internal static void Dispose(IDisposable value)
         {
             value.Dispose();
         }

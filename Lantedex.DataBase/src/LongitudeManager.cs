@@ -8,7 +8,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Current state of the connection.
         /// </summary>
-        internal static ConnectionState UnLoadQueue(SQLiteConnection connection)
+        internal static ConnectionState State(SQLiteConnection connection)
         {
             return connection.State;
         }

@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Writes a line to the debug listeners.
         /// </summary>
-        internal static void UnLoadQueue(string message)
+        internal static void WriteLine(string message)
         {
             Debug.WriteLine(message);
         }
@@ -15,7 +15,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Writes a line to the debug listeners.
         /// </summary>
-        internal static void Monitordriver(string message)
+        internal static void Print(string message)
         {
             Debug.Print(message);
         }

@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// The base colour with the given alpha.
         /// </summary>
-        internal static Color QuoteChild(int alpha, Color baseColor)
+        internal static Color WithAlpha(int alpha, Color baseColor)
         {
             return Color.FromArgb(alpha, baseColor);
         }

@@ -5,7 +5,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Concatenates four strings. A null part counts as empty.
         /// </summary>
-        internal static string UnLoadQueue(string first, string second, string third, string fourth)
+        internal static string Concat(string first, string second, string third, string fourth)
         {
             return first + second + third + fourth;
         }

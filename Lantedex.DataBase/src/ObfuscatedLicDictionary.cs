@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Sets the statement text of the command.
         /// </summary>
-        internal static void UnLoadQueue(SQLiteCommand command, string commandText)
+        internal static void SetCommandText(SQLiteCommand command, string commandText)
         {
             command.CommandText = commandText;
         }

@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Element count of the array as a long.
         /// </summary>
-        internal static long QuoteChild(Array items)
+        internal static long LongLength(Array items)
         {
             return items.LongLength;
         }

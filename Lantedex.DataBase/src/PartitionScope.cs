@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Commits the transaction.
         /// </summary>
-        internal static void UnLoadQueue(SQLiteTransaction transaction)
+        internal static void Commit(SQLiteTransaction transaction)
         {
             transaction.Commit();
         }

@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// A new, empty list of rows.
         /// </summary>
-        internal static List<object[]> UnLoadQueue()
+        internal static List<object[]> NewRowList()
         {
             return new List<object[]>();
         }

@@ -9,7 +9,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Handle of StationStateType, used to enumerate its values when building the colour list.
         /// </summary>
-        internal static RuntimeTypeHandle QuoteChild()
+        internal static RuntimeTypeHandle StationStateTypeHandle()
         {
             return typeof(StationStateType).TypeHandle;
         }

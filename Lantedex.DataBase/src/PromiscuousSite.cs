@@ -5,7 +5,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Copies a run of the string's characters into a new array.
         /// </summary>
-        internal static char[] UnLoadQueue(string value, int startIndex, int length)
+        internal static char[] ToCharArray(string value, int startIndex, int length)
         {
             return value.ToCharArray(startIndex, length);
         }

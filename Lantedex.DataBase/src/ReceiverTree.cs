@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Creates the folder and any missing parents.
         /// </summary>
-        internal static DirectoryInfo UnLoadQueue(string path)
+        internal static DirectoryInfo CreateDirectory(string path)
         {
             return Directory.CreateDirectory(path);
         }

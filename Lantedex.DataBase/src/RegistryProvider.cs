@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Runs the command and returns a reader over its rows.
         /// </summary>
-        internal static SQLiteDataReader UnLoadQueue(SQLiteCommand command)
+        internal static SQLiteDataReader ExecuteReader(SQLiteCommand command)
         {
             return command.ExecuteReader();
         }

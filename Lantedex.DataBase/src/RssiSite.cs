@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Sets the key with which the connection opens an encrypted file.
         /// </summary>
-        internal static void UnLoadQueue(SQLiteConnection connection, string password)
+        internal static void SetPassword(SQLiteConnection connection, string password)
         {
             connection.SetPassword(password);
         }

@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Binds the command to the transaction.
         /// </summary>
-        internal static void UnLoadQueue(SQLiteCommand command, SQLiteTransaction transaction)
+        internal static void SetTransaction(SQLiteCommand command, SQLiteTransaction transaction)
         {
             command.Transaction = transaction;
         }

@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// The message of the exception.
         /// </summary>
-        internal static string UnLoadQueue(Exception exception)
+        internal static string Message(Exception exception)
         {
             return exception.Message;
         }

@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Converts a number of any type to int; null gives 0.
         /// </summary>
-        internal static int ey(object value)
+        internal static int ToInt32(object value)
         {
             return Convert.ToInt32(value);
         }

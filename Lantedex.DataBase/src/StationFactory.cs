@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// The type that the handle refers to.
         /// </summary>
-        internal static Type QuoteChild(RuntimeTypeHandle handle)
+        internal static Type GetTypeFromHandle(RuntimeTypeHandle handle)
         {
             return Type.GetTypeFromHandle(handle);
         }

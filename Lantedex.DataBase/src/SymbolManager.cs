@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Closes and disposes the reader.
         /// </summary>
-        internal static void UnLoadQueue(SQLiteDataReader reader)
+        internal static void Dispose(SQLiteDataReader reader)
         {
             reader.Dispose();
         }

@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Disposes the transaction; one still pending is rolled back.
         /// </summary>
-        internal static void UnLoadQueue(SQLiteTransaction transaction)
+        internal static void Dispose(SQLiteTransaction transaction)
         {
             transaction.Dispose();
         }

@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Rolls the transaction back.
         /// </summary>
-        internal static void UnLoadQueue(SQLiteTransaction transaction)
+        internal static void Rollback(SQLiteTransaction transaction)
         {
             transaction.Rollback();
         }

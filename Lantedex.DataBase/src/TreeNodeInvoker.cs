@@ -5,7 +5,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Element count of the array. A null array throws on Length.
         /// </summary>
-        internal static int UnLoadQueue(object[] items)
+        internal static int Length(object[] items)
         {
             return items.Length;
         }

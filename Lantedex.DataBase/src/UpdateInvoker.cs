@@ -9,7 +9,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Copies the secure string into unmanaged memory, which the caller must free.
         /// </summary>
-        internal static IntPtr UnLoadQueue(SecureString value)
+        internal static IntPtr ToGlobalAllocUnicode(SecureString value)
         {
             return Marshal.SecureStringToGlobalAllocUnicode(value);
         }

@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// The current element of the enumerator.
         /// </summary>
-        internal static object QuoteChild(IEnumerator enumerator)
+        internal static object Current(IEnumerator enumerator)
         {
             return enumerator.Current;
         }

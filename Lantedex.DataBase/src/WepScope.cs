@@ -8,7 +8,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Reads a null-terminated Unicode string from unmanaged memory.
         /// </summary>
-        internal static string UnLoadQueue(IntPtr pointer)
+        internal static string PtrToStringUni(IntPtr pointer)
         {
             return Marshal.PtrToStringUni(pointer);
         }

@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Begins a transaction on the open connection.
         /// </summary>
-        internal static SQLiteTransaction UnLoadQueue(SQLiteConnection connection)
+        internal static SQLiteTransaction BeginTransaction(SQLiteConnection connection)
         {
             return connection.BeginTransaction();
         }

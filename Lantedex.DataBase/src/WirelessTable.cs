@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Number of columns in the current row.
         /// </summary>
-        internal static int UnLoadQueue(SQLiteDataReader reader)
+        internal static int FieldCount(SQLiteDataReader reader)
         {
             return reader.FieldCount;
         }

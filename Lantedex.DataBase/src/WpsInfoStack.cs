@@ -24,7 +24,7 @@ namespace Lantedex.DataBase
                 {
                     // The first lookup and the three-part ControlStream value are both passed to
                     // NetworkTypeStack, so all four lookups must succeed before a colour exists.
-                    return NetworkTypeStack.QuoteChild(CommandList.QuoteChild(2300), ControlStream.QuoteChild(CommandList.QuoteChild(2304), CommandList.QuoteChild(2308), CommandList.QuoteChild(2312)));
+                    return NetworkTypeStack.WithAlpha(CommandList.QuoteChild(2300), ControlStream.FromRgb(CommandList.QuoteChild(2304), CommandList.QuoteChild(2308), CommandList.QuoteChild(2312)));
                 }
                 catch (Exception ex)
                 {
@@ -44,7 +44,7 @@ namespace Lantedex.DataBase
             {
                 try
                 {
-                    return NetworkTypeStack.QuoteChild(CommandList.QuoteChild(2316), ControlStream.QuoteChild(CommandList.QuoteChild(2320), CommandList.QuoteChild(2324), CommandList.QuoteChild(2328)));
+                    return NetworkTypeStack.WithAlpha(CommandList.QuoteChild(2316), ControlStream.FromRgb(CommandList.QuoteChild(2320), CommandList.QuoteChild(2324), CommandList.QuoteChild(2328)));
                 }
                 catch (Exception ex)
                 {
@@ -63,7 +63,7 @@ namespace Lantedex.DataBase
             {
                 try
                 {
-                    return NetworkTypeStack.QuoteChild(CommandList.QuoteChild(2332), ControlStream.QuoteChild(CommandList.QuoteChild(2336), CommandList.QuoteChild(2340), CommandList.QuoteChild(2344)));
+                    return NetworkTypeStack.WithAlpha(CommandList.QuoteChild(2332), ControlStream.FromRgb(CommandList.QuoteChild(2336), CommandList.QuoteChild(2340), CommandList.QuoteChild(2344)));
                 }
                 catch (Exception ex)
                 {
@@ -82,7 +82,7 @@ namespace Lantedex.DataBase
             {
                 try
                 {
-                    return NetworkTypeStack.QuoteChild(CommandList.QuoteChild(2348), ControlStream.QuoteChild(CommandList.QuoteChild(2352), CommandList.QuoteChild(2356), CommandList.QuoteChild(2360)));
+                    return NetworkTypeStack.WithAlpha(CommandList.QuoteChild(2348), ControlStream.FromRgb(CommandList.QuoteChild(2352), CommandList.QuoteChild(2356), CommandList.QuoteChild(2360)));
                 }
                 catch (Exception ex)
                 {
@@ -101,7 +101,7 @@ namespace Lantedex.DataBase
             {
                 try
                 {
-                    return NetworkTypeStack.QuoteChild(CommandList.QuoteChild(2364), ControlStream.QuoteChild(CommandList.QuoteChild(2368), CommandList.QuoteChild(2372), CommandList.QuoteChild(2376)));
+                    return NetworkTypeStack.WithAlpha(CommandList.QuoteChild(2364), ControlStream.FromRgb(CommandList.QuoteChild(2368), CommandList.QuoteChild(2372), CommandList.QuoteChild(2376)));
                 }
                 catch (Exception ex)
                 {
@@ -120,7 +120,7 @@ namespace Lantedex.DataBase
             {
                 try
                 {
-                    return NetworkTypeStack.QuoteChild(CommandList.QuoteChild(2380), ControlStream.QuoteChild(CommandList.QuoteChild(2384), CommandList.QuoteChild(2388), CommandList.QuoteChild(2392)));
+                    return NetworkTypeStack.WithAlpha(CommandList.QuoteChild(2380), ControlStream.FromRgb(CommandList.QuoteChild(2384), CommandList.QuoteChild(2388), CommandList.QuoteChild(2392)));
                 }
                 catch (Exception ex)
                 {
@@ -140,7 +140,7 @@ namespace Lantedex.DataBase
             {
                 try
                 {
-                    return NetworkTypeStack.QuoteChild(CommandList.QuoteChild(2396), ControlStream.QuoteChild(CommandList.QuoteChild(2400), CommandList.QuoteChild(2404), CommandList.QuoteChild(2408)));
+                    return NetworkTypeStack.WithAlpha(CommandList.QuoteChild(2396), ControlStream.FromRgb(CommandList.QuoteChild(2400), CommandList.QuoteChild(2404), CommandList.QuoteChild(2408)));
                 }
                 catch (Exception ex)
                 {
@@ -166,26 +166,26 @@ namespace Lantedex.DataBase
                 {
                     // The list is created with capacity equal to the number of enum values, so
                     // filling it never reallocates.
-                    colors = AddinSite.QuoteChild((int)PageResolver.QuoteChild(FALSEAttribute.QuoteChild(StationFactory.QuoteChild(ProcessEditor.QuoteChild()))));
-                    enumerator = kmlToken.QuoteChild(SourceAddressService.QuoteChild(StationFactory.QuoteChild(ProcessEditor.QuoteChild())));
+                    colors = AddinSite.NewColorList((int)PageResolver.LongLength(FALSEAttribute.GetValues(StationFactory.GetTypeFromHandle(ProcessEditor.StationStateTypeHandle()))));
+                    enumerator = kmlToken.GetEnumerator(SourceAddressService.GetValues(StationFactory.GetTypeFromHandle(ProcessEditor.StationStateTypeHandle())));
                     try
                     {
                         // Every enum value goes through the same mapping as the extension method,
                         // so both always agree.
-                        while (XmlFileOptions.QuoteChild(enumerator))
+                        while (XmlFileOptions.MoveNext(enumerator))
                         {
-                            state = AcrylicWiFi.QuoteChild(VHTOptionsEventArgs.QuoteChild(enumerator));
-                            BaseOptions.QuoteChild(colors, QuoteChild(state));
+                            state = AcrylicWiFi.ToStationState(VHTOptionsEventArgs.Current(enumerator));
+                            BaseOptions.Add(colors, QuoteChild(state));
                         }
                     }
                     finally
                     {
                         // The enumerator is disposed only if it implements IDisposable. This runs
                         // even if a mapping throws partway through.
-                        disposable = DestinationManager.QuoteChild(enumerator);
+                        disposable = DestinationManager.AsDisposable(enumerator);
                         if (disposable != null)
                         {
-                            LatitudeScope.QuoteChild(disposable);
+                            LatitudeScope.Dispose(disposable);
                         }
                     }
                     return colors;

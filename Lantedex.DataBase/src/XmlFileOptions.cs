@@ -7,7 +7,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Moves to the next element; false past the end.
         /// </summary>
-        internal static bool QuoteChild(IEnumerator enumerator)
+        internal static bool MoveNext(IEnumerator enumerator)
         {
             return enumerator.MoveNext();
         }

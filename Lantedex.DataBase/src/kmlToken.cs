@@ -8,7 +8,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// An enumerator over the array.
         /// </summary>
-        internal static IEnumerator QuoteChild(Array items)
+        internal static IEnumerator GetEnumerator(Array items)
         {
             return items.GetEnumerator();
         }

@@ -8,7 +8,7 @@ namespace Lantedex.DataBase
         /// <summary>
         /// Joins three strings in order. Null parts become empty.
         /// </summary>
-        internal static string QuoteChild(string first, string second, string third)
+        internal static string Concat(string first, string second, string third)
         {
             return first + second + third;
         }
