@@ -38,7 +38,7 @@ namespace Lantedex.DataBase
             // The folder is created here when the check finds it missing, so later path checks and
             // backups can rely on it.
             if (!PartitionType.DirectoryExists(folder)) {
-                DirectoryInfo j = ReceiverTree.CreateDirectory(folder);
+                ReceiverTree.CreateDirectory(folder);
             }
         }
 
@@ -119,8 +119,8 @@ namespace Lantedex.DataBase
                     // The emptiness test of the password is turned into 0 or 1 and compared with a
                     // fixed value to decide whether a key is present.
                     return (AESEditor.IsNullOrEmpty(Password) ? 1 : 0) == UserList.UnLoadQueue(516);
-                } catch (Exception x) {
-                    ControlPacketResolver.UnLoadQueue(x, this);
+                } catch (Exception e) {
+                    ControlPacketResolver.UnLoadQueue(e, this);
                     throw;
                 }
             }
@@ -132,30 +132,30 @@ namespace Lantedex.DataBase
         /// <param name="value">Clave de cifrado</param>
         /// <returns>SecureString</returns>
         private static SecureString ToSecureString(string value) {
-            SecureString p    = null;
-            int          b    = 0;
-            char[]       iv   = null;
-            int          i    = 0;
-            char         temp = new char();
+            SecureString secure    = null;
+            int          length    = 0;
+            char[]       chars     = null;
+            int          i         = 0;
+            char         character = new char();
             try {
-                p = AcrylicEditor.NewSecureString();
+                secure = AcrylicEditor.NewSecureString();
                 // For an empty input the method returns an empty SecureString without copying any
                 // characters.
                 if (!AESEditor.IsNullOrEmpty(value)) {
-                    b    = ReferenceSite.Length(value);
-                    iv   = PromiscuousSite.ToCharArray(value, UserList.UnLoadQueue(520), b);
-                    i    = UserList.UnLoadQueue(524);
+                    length = ReferenceSite.Length(value);
+                    chars  = PromiscuousSite.ToCharArray(value, UserList.UnLoadQueue(520), length);
+                    i      = UserList.UnLoadQueue(524);
                     // The characters are copied one by one into the SecureString through the loop
                     // counter and its step.
-                    while (i < InformationElementContext.Length(iv)) {
-                        temp = iv[i];
-                        PSKDesigner.AppendChar(p, temp);
+                    while (i < InformationElementContext.Length(chars)) {
+                        character = chars[i];
+                        PSKDesigner.AppendChar(secure, character);
                         i += UserList.UnLoadQueue(528);
                     }
                 }
-                return p;
+                return secure;
             } catch (Exception e) {
-                ControlPacketResolver.CompareFCC(e, null, p, b, null, i, null);
+                ControlPacketResolver.CompareFCC(e, null, secure, length, null, i, null);
                 throw;
             }
         }
@@ -166,21 +166,20 @@ namespace Lantedex.DataBase
         /// <param name="value">Clave</param>
         /// <returns>Cadeña de texto</returns>
         private string ToUnsecureString(SecureString value) {
-            IntPtr p      = IntPtr.Zero;
-            string intput = null;
+            IntPtr pointer = IntPtr.Zero;
+            string text    = null;
             try {
-                p = IntPtr.Zero;
                 // The unmanaged buffer is released in finally even when the conversion fails, so
                 // the clear text does not stay in native memory.
                 try {
-                    p      = UpdateInvoker.ToGlobalAllocUnicode(value);
-                    intput = WepScope.PtrToStringUni(p);
+                    pointer = UpdateInvoker.ToGlobalAllocUnicode(value);
+                    text    = WepScope.PtrToStringUni(pointer);
                 } finally {
-                    GeoTagTree.ZeroFree(p);
+                    GeoTagTree.ZeroFree(pointer);
                 }
-                return intput;
+                return text;
             } catch (Exception e) {
-                ControlPacketResolver.BuildEmulator(e, this, value, p, null);
+                ControlPacketResolver.BuildEmulator(e, this, value, pointer, null);
                 throw;
             }
         }
@@ -197,7 +196,7 @@ namespace Lantedex.DataBase
             try {
                 // The connection string is built from the prefix, the file path and a fixed
                 // suffix. The key part is added only when HasPassword holds.
-                string b = typeDesigner.Concat(ConnectionPrefix, FilePath, LantedexDictionary.UnLoadQueue(273));
+                string connectionString = typeDesigner.Concat(ConnectionPrefix, FilePath, LantedexDictionary.UnLoadQueue(273));
                 string key;
                 if (!HasPassword) {
                     key = string.Empty;
@@ -206,9 +205,9 @@ namespace Lantedex.DataBase
                     // the connection string.
                     key = typeDesigner.Concat(LantedexDictionary.UnLoadQueue(284), RetriesEditor.ToText(Password), LantedexDictionary.UnLoadQueue(305));
                 }
-                return DockingPaneProvider.Concat(b, key);
-            } catch (Exception x) {
-                ControlPacketResolver.UnLoadQueue(x, this);
+                return DockingPaneProvider.Concat(connectionString, key);
+            } catch (Exception e) {
+                ControlPacketResolver.UnLoadQueue(e, this);
                 throw;
             }
         }
@@ -290,15 +289,14 @@ namespace Lantedex.DataBase
             }
             protected set {
                 try {
-                    AssistantQueue assistantQueue = this;
-                    string         s;
+                    string name;
                     // An empty value clears the stored name. Any other value gets the configured
                     // extension added.
                     if (AESEditor.IsNullOrEmpty(value)) {
-                        s = string.Empty;
+                        name = string.Empty;
                     }
-                    else s = DockingPaneProvider.Concat(value, databaseExtension);
-                    assistantQueue.databaseFile = s;
+                    else name = DockingPaneProvider.Concat(value, databaseExtension);
+                    databaseFile = name;
                 } catch (Exception e) {
                     ControlPacketResolver.JoinView(e, this, value);
                     throw;
@@ -386,8 +384,8 @@ namespace Lantedex.DataBase
             try {
                 // The table names come from a query, and each one is removed through Dequeue. The
                 // result of each removal is not checked.
-                foreach (object[] ak in Query(AntiDebugInfo.NewCommand(LantedexDictionary.UnLoadQueue(491)), UserList.UnLoadQueue(544) != 0)) {
-                    bool z = Dequeue(RetriesEditor.ToText(ak[UserList.UnLoadQueue(548)]));
+                foreach (object[] row in Query(AntiDebugInfo.NewCommand(LantedexDictionary.UnLoadQueue(491)), UserList.UnLoadQueue(544) != 0)) {
+                    Dequeue(RetriesEditor.ToText(row[UserList.UnLoadQueue(548)]));
                 }
             } catch {
                 return UserList.UnLoadQueue(552) != 0;
@@ -506,7 +504,7 @@ namespace Lantedex.DataBase
                 }
                 return IsOpen;
             } catch (Exception e) {
-                ControlPacketResolver.BuildEmulator(e, this, fileName, null, (object) false);
+                ControlPacketResolver.BuildEmulator(e, this, fileName, null, false);
                 throw;
             }
         }
@@ -560,20 +558,20 @@ namespace Lantedex.DataBase
                         // All setup statements share one transaction, so they are committed
                         // together in a single Commit.
                         BeginTransaction();
-                        foreach (string tb in tables)
-                            using (SQLiteCommand command = AntiDebugInfo.NewCommand(tb))
+                        foreach (string statement in tables)
+                            using (SQLiteCommand command = AntiDebugInfo.NewCommand(statement))
                                 ExecuteInTransaction(command);
                         Commit();
                     }
                 }
-            } catch (Exception d) {
-                ex = d;
+            } catch (Exception e) {
+                ex = e;
                 // A failed setup statement rolls the shared transaction back, and Open reports the
                 // failure.
                 if (HasTransaction) {
                     Rollback();
                 }
-                NativeEditor.WriteLine(DockingPaneProvider.Concat(LantedexDictionary.UnLoadQueue(608), ex == null ? ReservedList.ReservedPosition : RetriesEditor.ToText(ex)));
+                NativeEditor.WriteLine(DockingPaneProvider.Concat(LantedexDictionary.UnLoadQueue(608), ex == null ? null : RetriesEditor.ToText(ex)));
             }
             return ex == null && IsOpen;
         }
@@ -595,7 +593,7 @@ namespace Lantedex.DataBase
                         // When reset is requested, the creation statement is run once more before
                         // the connection is closed.
                         if (reset) {
-                            bool c = CreateDatabase();
+                            CreateDatabase();
                         }
                         /// Close
                         if (IsOpen) {
@@ -606,7 +604,7 @@ namespace Lantedex.DataBase
                     }
                     // The connection field is cleared even when closing failed, so a later Open
                     // can create a fresh connection.
-                    ShitType.SetConnection(this, PromiscuousConverter.ReservedPosition);
+                    ShitType.SetConnection(this, null);
                 }
                 // The file name is cleared on every Close, so FilePath no longer points at the
                 // previous file.
@@ -644,20 +642,19 @@ namespace Lantedex.DataBase
                 // Any pending transaction is committed first, so only one transaction is ever held
                 // in the field at a time.
                 Commit();
-                AssistantQueue assistantQueue = this;
-                bool           w              = UserList.UnLoadQueue(592) != 0;
+                bool lockTaken = UserList.UnLoadQueue(592) != 0;
                 try {
                     // The flag passed by reference records whether the guard was taken. The
                     // finally block releases it only in that case.
-                    DataPacketEditor.Enter(assistantQueue, ref w);
+                    DataPacketEditor.Enter(this, ref lockTaken);
                     transaction = WindowFactory.BeginTransaction(RssiSerializer.Connection(this));
                 } finally {
-                    if (w) {
-                        UPnPType.Exit(assistantQueue);
+                    if (lockTaken) {
+                        UPnPType.Exit(this);
                     }
                 }
             } catch (Exception e) {
-                ControlPacketResolver.Monitordriver(e, this, (object) false, (object) false);
+                ControlPacketResolver.Monitordriver(e, this, false, false);
                 throw;
             }
         }
@@ -675,7 +672,7 @@ namespace Lantedex.DataBase
                 // condition. Otherwise it is skipped without any error.
                 if (HasTransaction) {
                     ScreenService.SetTransaction(command, transaction);
-                    int o = CryptoHelper.ExecuteNonQuery(command);
+                    CryptoHelper.ExecuteNonQuery(command);
                 }
             } catch (Exception e) {
                 ControlPacketResolver.JoinView(e, this, command);
@@ -691,10 +688,9 @@ namespace Lantedex.DataBase
                 if (IsClosed) {
                     return;
                 }
-                AssistantQueue assistantQueue = this;
-                bool           w              = UserList.UnLoadQueue(596) != 0;
+                bool lockTaken = UserList.UnLoadQueue(596) != 0;
                 try {
-                    DataPacketEditor.Enter(assistantQueue, ref w);
+                    DataPacketEditor.Enter(this, ref lockTaken);
                     // The transaction is disposed whether or not it was committed. The field is
                     // then cleared either way, so a second Commit does nothing.
                     if (transaction != null) {
@@ -703,14 +699,14 @@ namespace Lantedex.DataBase
                         }
                         TRUEDictionary.Dispose(transaction);
                     }
-                    transaction = NetworksProvider.nextMac;
+                    transaction = null;
                 } finally {
-                    if (w) {
-                        UPnPType.Exit(assistantQueue);
+                    if (lockTaken) {
+                        UPnPType.Exit(this);
                     }
                 }
             } catch (Exception e) {
-                ControlPacketResolver.Monitordriver(e, this, (object) false, (object) false);
+                ControlPacketResolver.Monitordriver(e, this, false, false);
                 throw;
             }
         }
@@ -723,10 +719,9 @@ namespace Lantedex.DataBase
                 if (IsClosed) {
                     return;
                 }
-                AssistantQueue assistantQueue = this;
-                bool           w              = UserList.UnLoadQueue(600) != 0;
+                bool lockTaken = UserList.UnLoadQueue(600) != 0;
                 try {
-                    DataPacketEditor.Enter(assistantQueue, ref w);
+                    DataPacketEditor.Enter(this, ref lockTaken);
                     // This mirrors Commit: the transaction is rolled back only under the same
                     // condition, then disposed and cleared.
                     if (transaction != null) {
@@ -735,14 +730,14 @@ namespace Lantedex.DataBase
                         }
                         TRUEDictionary.Dispose(transaction);
                     }
-                    transaction = NetworksProvider.nextMac;
+                    transaction = null;
                 } finally {
-                    if (w) {
-                        UPnPType.Exit(assistantQueue);
+                    if (lockTaken) {
+                        UPnPType.Exit(this);
                     }
                 }
             } catch (Exception e) {
-                ControlPacketResolver.Monitordriver(e, this, (object) false, (object) false);
+                ControlPacketResolver.Monitordriver(e, this, false, false);
                 throw;
             }
         }
@@ -757,27 +752,27 @@ namespace Lantedex.DataBase
         /// <returns>Si la base de datos se creo correctamente</returns>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public bool CreateDatabase() {
-            SQLiteCommand b = null;
-            bool          y = false;
+            SQLiteCommand command = null;
+            bool          created = false;
             try {
                 if (IsClosed) {
                     return UserList.UnLoadQueue(640) != 0;
                 }
                 // The creation statement runs on a new command, and that command is always
                 // released in finally.
-                b = NotesOptions.CreateCommand(RssiSerializer.Connection(this));
+                command = NotesOptions.CreateCommand(RssiSerializer.Connection(this));
                 try {
-                    ObfuscatedLicDictionary.SetCommandText(b, LantedexDictionary.UnLoadQueue(683));
-                    int exec = CryptoHelper.ExecuteNonQuery(b);
-                    y   = UserList.UnLoadQueue(644) != 0;
+                    ObfuscatedLicDictionary.SetCommandText(command, LantedexDictionary.UnLoadQueue(683));
+                    CryptoHelper.ExecuteNonQuery(command);
+                    created = UserList.UnLoadQueue(644) != 0;
                 } finally {
-                    if (b != null) {
-                        DNSResolver.Dispose(b);
+                    if (command != null) {
+                        DNSResolver.Dispose(command);
                     }
                 }
-                return y;
+                return created;
             } catch (Exception e) {
-                ControlPacketResolver.Monitordriver(e, this, b, y);
+                ControlPacketResolver.Monitordriver(e, this, command, created);
                 throw;
             }
         }
@@ -789,26 +784,26 @@ namespace Lantedex.DataBase
         /// <returns>True</returns>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public bool ExecuteNonQuery(string query) {
-            SQLiteCommand de = null;
-            bool          df = false;
+            SQLiteCommand command  = null;
+            bool          executed = false;
             try {
                 // On a closed connection no statement is run and a fixed result is returned.
                 if (IsClosed) {
                     return UserList.UnLoadQueue(648) != 0;
                 }
-                de = NotesOptions.CreateCommand(RssiSerializer.Connection(this));
+                command = NotesOptions.CreateCommand(RssiSerializer.Connection(this));
                 try {
-                    ObfuscatedLicDictionary.SetCommandText(de, query);
-                    int exec = CryptoHelper.ExecuteNonQuery(de);
-                    df = UserList.UnLoadQueue(652) != 0;
+                    ObfuscatedLicDictionary.SetCommandText(command, query);
+                    CryptoHelper.ExecuteNonQuery(command);
+                    executed = UserList.UnLoadQueue(652) != 0;
                 } finally {
-                    if (de != null) {
-                        DNSResolver.Dispose(de);
+                    if (command != null) {
+                        DNSResolver.Dispose(command);
                     }
                 }
-                return df;
+                return executed;
             } catch (Exception e) {
-                ControlPacketResolver.BuildEmulator(e, this, query, de, df);
+                ControlPacketResolver.BuildEmulator(e, this, query, command, executed);
                 throw;
             }
         }
@@ -829,7 +824,7 @@ namespace Lantedex.DataBase
                 }
                 try {
                     AccessPointService.SetConnection(command, RssiSerializer.Connection(this));
-                    int exec = CryptoHelper.ExecuteNonQuery(command);
+                    CryptoHelper.ExecuteNonQuery(command);
                     return UserList.UnLoadQueue(664) != 0;
                 } catch {
                     return UserList.UnLoadQueue(660) != 0;
@@ -839,7 +834,7 @@ namespace Lantedex.DataBase
                     }
                 }
             } catch (Exception e) {
-                ControlPacketResolver.BuildEmulator(e, this, command, dispose, (object) false);
+                ControlPacketResolver.BuildEmulator(e, this, command, dispose, false);
                 throw;
             }
         }
@@ -852,39 +847,38 @@ namespace Lantedex.DataBase
         /// <returns>List object[]</returns>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public List<object[]> Query(SQLiteCommand command, bool dispose = false) {
-            List<object[]> de = PowerContext.NewRowList();
+            List<object[]> rows = PowerContext.NewRowList();
             // A null command or a closed connection gives an empty list, not null.
             if (command == null || IsClosed) {
-                return de;
+                return rows;
             }
-            SQLiteDataReader sQLiteataReader = null;
-            object[]         ck             = null;
+            SQLiteDataReader reader = null;
+            object[]         row    = null;
             try {
                 AccessPointService.SetConnection(command, RssiSerializer.Connection(this));
-                sQLiteataReader = RegistryProvider.ExecuteReader(command);
-                ck              = null;
-                while (ClientRequestingOptions.Read(sQLiteataReader))
-                    if (WirelessTable.FieldCount(sQLiteataReader) > UserList.UnLoadQueue(668)) {
-                        ck = indexList.NewArray(WirelessTable.FieldCount(sQLiteataReader));
-                        int rowsAffected = HeatmapSet.GetValues(sQLiteataReader, ck);
-                        ControlPacketSerializer.Add(de, ck);
+                reader = RegistryProvider.ExecuteReader(command);
+                row    = null;
+                while (ClientRequestingOptions.Read(reader))
+                    if (WirelessTable.FieldCount(reader) > UserList.UnLoadQueue(668)) {
+                        row = indexList.NewArray(WirelessTable.FieldCount(reader));
+                        HeatmapSet.GetValues(reader, row);
+                        ControlPacketSerializer.Add(rows, row);
                     }
             } catch (Exception ex) {
-                object[] cl = ControlStack.NewArray(UserList.UnLoadQueue(672));
-                cl[UserList.UnLoadQueue(676)] = SeenDALoader.Message(ex);
-                object[] array = cl;
-                ControlPacketSerializer.Add(de, array);
+                object[] errorRow = ControlStack.NewArray(UserList.UnLoadQueue(672));
+                errorRow[UserList.UnLoadQueue(676)] = SeenDALoader.Message(ex);
+                ControlPacketSerializer.Add(rows, errorRow);
             } finally {
                 // The reader is always released here, and the command is released too when dispose
                 // is set.
-                if (sQLiteataReader != null) {
-                    SymbolManager.Dispose(sQLiteataReader);
+                if (reader != null) {
+                    SymbolManager.Dispose(reader);
                 }
                 if (dispose) {
                     ComponentEditor.Dispose(command);
                 }
             }
-            return de;
+            return rows;
         }
 
         /// <summary>
@@ -893,17 +887,17 @@ namespace Lantedex.DataBase
         /// <param name="table">Tabla</param>
         /// <returns>Id mayor</returns>
         public int GetMaxId(string table) {
-            List<object[]> u = null;
-            int            s = default;
+            List<object[]> rows  = null;
+            int            maxId = default;
             try {
-                u = Query(AntiDebugInfo.NewCommand(typeDesigner.Concat(LantedexDictionary.UnLoadQueue(698), table, LantedexDictionary.UnLoadQueue(787))), UserList.UnLoadQueue(680) != 0);
+                rows = Query(AntiDebugInfo.NewCommand(typeDesigner.Concat(LantedexDictionary.UnLoadQueue(698), table, LantedexDictionary.UnLoadQueue(787))), UserList.UnLoadQueue(680) != 0);
                 // The value is read only when the result list and its first row pass both checks.
                 // Otherwise a fixed fallback value is returned.
-                if (CommandType.Count(u) != 0 && TreeNodeInvoker.Length(MenuItemOptions.Row(u, UserList.UnLoadQueue(684))) != 0) {
-                    s = StationConverter.ToInt32(MenuItemOptions.Row(u, UserList.UnLoadQueue(692))[UserList.UnLoadQueue(696)]);
+                if (CommandType.Count(rows) != 0 && TreeNodeInvoker.Length(MenuItemOptions.Row(rows, UserList.UnLoadQueue(684))) != 0) {
+                    maxId = StationConverter.ToInt32(MenuItemOptions.Row(rows, UserList.UnLoadQueue(692))[UserList.UnLoadQueue(696)]);
                     // A result below the lower bound is replaced by a fixed value, so callers
                     // never see a smaller id.
-                    return s < UserList.UnLoadQueue(700) ? UserList.UnLoadQueue(704) : s;
+                    return maxId < UserList.UnLoadQueue(700) ? UserList.UnLoadQueue(704) : maxId;
                 }
                 return UserList.UnLoadQueue(688);
             } catch (Exception) {
@@ -918,14 +912,14 @@ namespace Lantedex.DataBase
         /// <param name="query">Consulta en SQLite</param>
         /// <returns>MaxId after Query</returns>
         public int GetMaxId(string keyColumn, string query) {
-            int g = default;
+            int maxId = default;
             try {
                 // The key column and the query are combined into one statement, and the first cell
                 // of the first row is taken as the result. An empty result makes the indexing
                 // throw, and the catch below handles it.
-                g = StationConverter.ToInt32(MenuItemOptions.Row(Query(AntiDebugInfo.NewCommand(NodeProvider.Concat(LantedexDictionary.UnLoadQueue(790), query, LantedexDictionary.UnLoadQueue(813), keyColumn)), UserList.UnLoadQueue(712) != 0), UserList.UnLoadQueue(716))[UserList.UnLoadQueue(720)]);
+                maxId = StationConverter.ToInt32(MenuItemOptions.Row(Query(AntiDebugInfo.NewCommand(NodeProvider.Concat(LantedexDictionary.UnLoadQueue(790), query, LantedexDictionary.UnLoadQueue(813), keyColumn)), UserList.UnLoadQueue(712) != 0), UserList.UnLoadQueue(716))[UserList.UnLoadQueue(720)]);
                 // A value below the bound is replaced by a fixed value.
-                return g >= UserList.UnLoadQueue(724) ? g : UserList.UnLoadQueue(728);
+                return maxId >= UserList.UnLoadQueue(724) ? maxId : UserList.UnLoadQueue(728);
             } catch (Exception) {
                 return UserList.UnLoadQueue(732);
             }

@@ -194,7 +194,7 @@ namespace Lantedex.DataBase
                 {
                     // The partly built list and the current state go to the logger for diagnosis
                     // before the exception is rethrown.
-                    AuthorSerializer.DestroyARP(ex, (object)colors, (object)state, (object)enumerator, (object)disposable);
+                    AuthorSerializer.DestroyARP(ex, colors, state, enumerator, disposable);
                     throw;
                 }
             }
@@ -258,7 +258,7 @@ namespace Lantedex.DataBase
             catch (Exception ex)
             {
                 // Both the argument and its copy are logged before rethrowing.
-                AuthorSerializer.EditProcess(ex, (object)state, (object)current);
+                AuthorSerializer.EditProcess(ex, state, current);
                 throw;
             }
         }
