@@ -35,7 +35,7 @@ namespace Lantedex.Twitter
 
             // Subscribed after setup so the settings are written only by a user click, never
             // during construction.
-            savePasswordCheck.CheckedChanged += new EventHandler(SavePasswordCheck_CheckedChanged);
+            dontShowAgainCheck.CheckedChanged += new EventHandler(DontShowAgainCheck_CheckedChanged);
         }
 
         [Browsable(false)]
@@ -88,12 +88,12 @@ namespace Lantedex.Twitter
             }
         }
 
-        private void SavePasswordCheck_CheckedChanged(object sender, EventArgs e)
+        private void DontShowAgainCheck_CheckedChanged(object sender, EventArgs e)
         {
             try
             {
                 // The checkbox means "don't show again", so the stored flag is its inverse.
-                Settings.Default.ShowTweetDialog = !savePasswordCheck.Checked;
+                Settings.Default.ShowTweetDialog = !dontShowAgainCheck.Checked;
                 Settings.Default.Save();
             }
             catch (Exception ex)
@@ -177,7 +177,7 @@ namespace Lantedex.Twitter
                 picHashtag = new PictureBox();
                 metText = new MetroTextBox();
                 metHelp = new MetroLabel();
-                savePasswordCheck = new MetroCheckBox();
+                dontShowAgainCheck = new MetroCheckBox();
 
                 ((ISupportInitialize)(picHashtag)).BeginInit();
                 SuspendLayout();
@@ -221,20 +221,20 @@ namespace Lantedex.Twitter
                 metHelp.Tag = "{0} characters left";
                 metHelp.Text = "characters left";
 
-                savePasswordCheck.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-                savePasswordCheck.AutoSize = true;
-                savePasswordCheck.Location = new Point(20, 252);
-                savePasswordCheck.Name = "savePasswordCheck";
-                savePasswordCheck.Size = new Size(150, 15);
-                savePasswordCheck.TabIndex = 4;
-                savePasswordCheck.Text = "Don't show this again";
-                savePasswordCheck.UseSelectable = true;
+                dontShowAgainCheck.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+                dontShowAgainCheck.AutoSize = true;
+                dontShowAgainCheck.Location = new Point(20, 252);
+                dontShowAgainCheck.Name = "dontShowAgainCheck";
+                dontShowAgainCheck.Size = new Size(150, 15);
+                dontShowAgainCheck.TabIndex = 4;
+                dontShowAgainCheck.Text = "Don't show this again";
+                dontShowAgainCheck.UseSelectable = true;
 
                 AutoScaleDimensions = new SizeF(6F, 13F);
                 AutoScaleMode = AutoScaleMode.Font;
                 ClientSize = new Size(400, 290);
                 ControlBox = false;
-                Controls.Add(savePasswordCheck);
+                Controls.Add(dontShowAgainCheck);
                 Controls.Add(metHelp);
                 Controls.Add(picHashtag);
                 Controls.Add(metText);
@@ -247,7 +247,7 @@ namespace Lantedex.Twitter
                 Controls.SetChildIndex(metText, 0);
                 Controls.SetChildIndex(picHashtag, 0);
                 Controls.SetChildIndex(metHelp, 0);
-                Controls.SetChildIndex(savePasswordCheck, 0);
+                Controls.SetChildIndex(dontShowAgainCheck, 0);
                 ((ISupportInitialize)(picHashtag)).EndInit();
                 ResumeLayout(false);
                 PerformLayout();
@@ -266,7 +266,7 @@ namespace Lantedex.Twitter
         private PictureBox picHashtag;
         private MetroTextBox metText;
         private MetroLabel metHelp;
-        private MetroCheckBox savePasswordCheck;
+        private MetroCheckBox dontShowAgainCheck;
 
         #endregion
     }

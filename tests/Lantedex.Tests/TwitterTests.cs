@@ -67,7 +67,7 @@ namespace Lantedex.Tests
         {
             using (var dialog = new Wpa2EventArgs("hello"))
             {
-                var check = (CheckBox)dialog.Controls["savePasswordCheck"];
+                var check = (CheckBox)dialog.Controls["dontShowAgainCheck"];
 
                 check.Checked = true;
                 Assert.False(Settings.Default.ShowTweetDialog);
