@@ -7,7 +7,7 @@ namespace Lantedex.Twitter
         /// <summary>
         /// Direct cast; throws InvalidCastException if value is not a ConstructorInfo.
         /// </summary>
-        internal static ConstructorInfo QuoteChild(object value)
+        internal static ConstructorInfo ToConstructorInfo(object value)
         {
             return (ConstructorInfo) value;
         }

@@ -7,7 +7,7 @@ namespace Lantedex.Twitter
         /// <summary>
         /// Always yields the MulticastDelegate handle, so callers' null checks always pass.
         /// </summary>
-        internal static RuntimeTypeHandle QuoteChild()
+        internal static RuntimeTypeHandle MulticastDelegateTypeHandle()
         {
             return typeof (MulticastDelegate).TypeHandle;
         }

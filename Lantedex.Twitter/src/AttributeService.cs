@@ -16,7 +16,7 @@ namespace Lantedex.Twitter
         /// </summary>
         static AttributeService()
         {
-            if (Type.GetTypeFromHandle(AttributeManager.QuoteChild()) != null)
+            if (Type.GetTypeFromHandle(AttributeManager.MulticastDelegateTypeHandle()) != null)
             {
                 // Every token passed to QuoteChild is resolved against this first module of the
                 // executing assembly.
@@ -61,7 +61,7 @@ namespace Lantedex.Twitter
                     : MethodBase.GetMethodFromHandle(moduleHandle.ResolveMethodHandle(methodToken), moduleHandle.ResolveTypeHandle(declaringTypeToken));
                 // Throws InvalidCastException if the method token names a method rather than a
                 // constructor.
-                ConstructorInfo constructor = ActivityDictionary.QuoteChild(obj);
+                ConstructorInfo constructor = ActivityDictionary.ToConstructorInfo(obj);
                 // Every matching field receives an equivalent delegate, so a delegate type with
                 // two fields gets two delegates.
                 foreach (FieldInfo fieldInfo in delegateType.GetFields(BindingFlags.Static|BindingFlags.NonPublic|BindingFlags.GetField))
@@ -71,8 +71,8 @@ namespace Lantedex.Twitter
                         // The dynamic method's parameters match the constructor's exactly, so the
                         // delegate signature must match them too, or CreateDelegate throws.
                         var parameters = constructor.GetParameters();
-                        int parameterCount = (int) AttributeStack.QuoteChild(parameters);
-                        Type[] parameterTypes = OutlineType.QuoteChild(parameterCount);
+                        int parameterCount = (int) AttributeStack.Length(parameters);
+                        Type[] parameterTypes = OutlineType.NewArray(parameterCount);
                         for (int i = 0; i < parameterCount; i++)
                         {
                             parameterTypes[i] = parameters[i].ParameterType;

@@ -8,7 +8,7 @@ namespace Lantedex.Twitter
         /// <summary>
         /// Returns the parameter count as UIntPtr; a null array throws.
         /// </summary>
-        internal static UIntPtr QuoteChild(ParameterInfo[] items)
+        internal static UIntPtr Length(ParameterInfo[] items)
         {
             return (UIntPtr) items.Length;
         }

@@ -15,7 +15,7 @@ namespace Lantedex.Twitter
         /// </summary>
         static CurrentStateHelper()
         {
-            if (Type.GetTypeFromHandle(AttributeManager.QuoteChild()) != null)
+            if (Type.GetTypeFromHandle(AttributeManager.MulticastDelegateTypeHandle()) != null)
             {
                 // Tokens are resolved only against the first module of the executing assembly.
                 moduleHandle = Assembly.GetExecutingAssembly().GetModules()[0].ModuleHandle;
@@ -57,7 +57,7 @@ namespace Lantedex.Twitter
                     ? MethodBase.GetMethodFromHandle(moduleHandle.ResolveMethodHandle(methodToken))
                     : MethodBase.GetMethodFromHandle(moduleHandle.ResolveMethodHandle(methodToken), moduleHandle.ResolveTypeHandle(declaringTypeToken));
                 // The method token must name a constructor, or the cast throws.
-                ConstructorInfo constructor = ActivityDictionary.QuoteChild(obj);
+                ConstructorInfo constructor = ActivityDictionary.ToConstructorInfo(obj);
                 foreach (FieldInfo fieldInfo in delegateType.GetFields(BindingFlags.Static|BindingFlags.NonPublic|BindingFlags.GetField))
                 {
                     try
@@ -65,8 +65,8 @@ namespace Lantedex.Twitter
                         var parameters = constructor.GetParameters();
                         // One extra slot holds the instance reference; for example, ctor(int,
                         // string) gives 3 parameters: ref T, int, string.
-                        int parameterCount = (int) AttributeStack.QuoteChild(parameters) + 1;
-                        Type[] parameterTypes = OutlineType.QuoteChild(parameterCount);
+                        int parameterCount = (int) AttributeStack.Length(parameters) + 1;
+                        Type[] parameterTypes = OutlineType.NewArray(parameterCount);
                         // Passed by reference so that Call can initialise the caller's storage in
                         // place, as value-type constructors require.
                         parameterTypes[0] = constructor.DeclaringType.MakeByRefType();

@@ -7,12 +7,12 @@ namespace Lantedex.Twitter
 		/// <summary>
 		/// Hands MostrarResultado on as the handler that NotificarResultado invokes.
 		/// </summary>
-		private void ExtractNDIS()
+		private void AsignarManejadorError()
 		{
 			manejadorError=new PartitionStack(MostrarResultado);
 		}
 
-		private void UnregisterCipher(object sender, FormClosingEventArgs e)
+		private void InformationElementTable_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			try
 			{

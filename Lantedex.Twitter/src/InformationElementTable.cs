@@ -42,7 +42,7 @@ namespace Lantedex.Twitter
 
 				lblNombre.Visible=txtNombre.Visible=CommandConverter.QuoteChild(784) != 0;
 
-				btnCancelar.Text=WebTree.currentQuery;
+				btnCancelar.Text=WebTree.TextoSalvar;
 
 				ConfigurarSoloInformacionProducto();
 				// The panels are switched before the thread starts, so the product panel is
@@ -79,7 +79,7 @@ namespace Lantedex.Twitter
 		{
 			try
 			{
-				object[] parametros=driverEventArgs.QuoteChild(CommandConverter.QuoteChild(796));
+				object[] parametros=driverEventArgs.NewArray(CommandConverter.QuoteChild(796));
 				// The event data goes into the argument slot that the handler reads as its second
 				// parameter.
 				parametros[CommandConverter.QuoteChild(800)]=e;
@@ -98,16 +98,16 @@ namespace Lantedex.Twitter
 			{
 				if(!e.ExceptionOCurrido)
 				{
-					btnCancelar.Text=WebTree.snifferCache;
-					// Se le indica que no se ha podido recuperar la informaciÃ³n
-					lblInformacion.Text=WebTree.AttributeList;	
+					btnCancelar.Text=WebTree.ErrorRecuperarInformacion;
+					// Se le indica que no se ha podido recuperar la información
+					lblInformacion.Text=WebTree.InformacionNoAccesible;	
 				}
 				else
 				{
 					// The user sees the exception message text itself.
 					lblInformacion.Text=e.exception.Message;															
 					btnAceptar.Visible=CommandConverter.QuoteChild(804) != 0;
-					btnAceptar.Text=WebTree.rootNDIS;
+					btnAceptar.Text=WebTree.TextoCerrarAplicacion;
 				}
 			}
 			catch
@@ -120,38 +120,38 @@ namespace Lantedex.Twitter
 			{				
 				// Any failure during load is swallowed, so the form still opens with whatever was
 				// filled in.
-				ExtractNDIS();
+				AsignarManejadorError();
 				ConfigurarSoloDescargaTablas();
 			}
 			catch
 			{}
 		}
 		/// <summary>
-		/// Este mÃ©todo configura la vista para que sÃ³lo se muestre la informaciÃ³n de descarga de tablas
+		/// Este método configura la vista para que sólo se muestre la información de descarga de tablas
 		/// </summary>
 		private void ConfigurarSoloDescargaTablas()
 		{
 			try
 			{
-				// Se oculta la informaciÃ³n del producto
+				// Se oculta la información del producto
 				pnlInformacionProducto.Visible=CommandConverter.QuoteChild(812) != 0;
-				// Se muestra la informaciÃ³n de descarga de tablas
+				// Se muestra la información de descarga de tablas
 				pnlInformacionDescargaTablas.Visible = CommandConverter.QuoteChild(816) != 0;
 				pnlInformacionDescargaTablas.Dock=(DockStyle)CommandConverter.QuoteChild(820);			
 
-				// Se rellena la informaciÃ³n de las tablas
+				// Se rellena la información de las tablas
 				lblDescargaTablas.Text=a.t;	
 				// Both version labels format the same DockingPaneSet.c_ value with different
 				// templates.
-				lblVersionOUI.Text=string.Format(WebTree.syncObjectHandle,DockingPaneSet.c_);
-				lblVersionMAC.Text=string.Format(WebTree.BlueprintList,DockingPaneSet.c_);
+				lblVersionOUI.Text=string.Format(WebTree.FormatoVersionOUI,DockingPaneSet.c_);
+				lblVersionMAC.Text=string.Format(WebTree.FormatoVersionMAC,DockingPaneSet.c_);
 			}
 			catch
 			{}		
 		}
 		#region ConfigurarSoloInformacionProducto
 		/// <summary>
-		/// Este mÃ©todo configura la vista para que sÃ³lo se muestre la informaciÃ³n del producto
+		/// Este método configura la vista para que sólo se muestre la información del producto
 		/// </summary>
 		private void ConfigurarSoloInformacionProducto()
 		{
@@ -162,8 +162,8 @@ namespace Lantedex.Twitter
 				pnlInformacionProducto.Visible=CommandConverter.QuoteChild(828) != 0;
 				pnlInformacionProducto.Dock=DockStyle.Fill;		
 			
-				// Se rellena la informaciÃ³n del producto
-				lblInformacion.Text=WebTree.LatitudeAvailable;		
+				// Se rellena la información del producto
+				lblInformacion.Text=WebTree.InformacionNoRecuperada;		
 			}
 			catch
 			{}		
@@ -176,9 +176,9 @@ namespace Lantedex.Twitter
 			try
 			{
 				
-				dialogo.Title = WebTree.typeInitialized; 
-				dialogo.DefaultExt = WebTree.SplashScreenInstance;
-				dialogo.Filter = WebTree.IBSSCollection;
+				dialogo.Title = WebTree.TituloDialogoGuardar; 
+				dialogo.DefaultExt = WebTree.ExtensionLicencia;
+				dialogo.Filter = WebTree.FiltroLicencia;
 				// An initial folder and file name are used only when non-null and non-empty.
 				// Otherwise the dialog keeps its own defaults.
 				if(a.u!=null)
@@ -205,8 +205,8 @@ namespace Lantedex.Twitter
 			}
 			catch(Exception ex)
 			{
-				DialogResult resultado=MessageBox.Show(String.Format(WebTree.reason,ex.Message),
-					String.Format(WebTree.SSDPCount,DockingPaneSet.c_),MessageBoxButtons.OK,MessageBoxIcon.Error);
+				MessageBox.Show(String.Format(WebTree.FormatoMensajeError,ex.Message),
+					String.Format(WebTree.FormatoTituloError,DockingPaneSet.c_),MessageBoxButtons.OK,MessageBoxIcon.Error);
 			}		 
 		}
 		private void InformationElementTable_Closing(object sender, System.EventArgs e)
@@ -433,7 +433,7 @@ namespace Lantedex.Twitter
 			StartPosition = (FormStartPosition)CommandConverter.QuoteChild(1544);
 			Text = SeenManagementStack.QuoteChild(2763);
 			Load += new EventHandler(InformationElementTable_Load);
-			FormClosing += new FormClosingEventHandler(UnregisterCipher);
+			FormClosing += new FormClosingEventHandler(InformationElementTable_FormClosing);
 
 			pnlBotones.ResumeLayout(CommandConverter.QuoteChild(1548) != 0);
 			pnlBotones.PerformLayout();

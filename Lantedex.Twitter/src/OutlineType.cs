@@ -7,7 +7,7 @@ namespace Lantedex.Twitter
         /// <summary>
         /// Allocates a Type array of nulls for the caller to fill.
         /// </summary>
-        internal static Type[] QuoteChild(int length)
+        internal static Type[] NewArray(int length)
         {
             return new Type[length];
         }

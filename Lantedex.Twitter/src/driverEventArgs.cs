@@ -5,7 +5,7 @@ namespace Lantedex.Twitter
         /// <summary>
         /// Allocates an object array of null elements; a negative length throws.
         /// </summary>
-        internal static object[] QuoteChild(int length)
+        internal static object[] NewArray(int length)
         {
             return new object[length];
         }
