@@ -502,7 +502,7 @@ namespace Lantedex.Gps
     public object Clone()
     {
         // Locals are declared outside the try so the catch can pass their current state to Report.
-        byte[] bytes = default; int addCount = default;
+        byte[] bytes = default; int satelliteCount = default;
         Satellite[] satellites = default; int i = default;
         try
         {
@@ -512,11 +512,11 @@ namespace Lantedex.Gps
             Array.Copy(data, ConstantPool.GetInt32(3132), bytes,
                 ConstantPool.GetInt32(3136), ConstantPool.GetInt32(3140));
             // obtenemos el número de satélites
-            addCount = Satellites.Count;
+            satelliteCount = Satellites.Count;
             // creamos la lista de satélites
-            satellites = new Satellite[addCount];
+            satellites = new Satellite[satelliteCount];
             // para cada uno de los satélites
-            for (i = ConstantPool.GetInt32(3144); i < addCount;
+            for (i = ConstantPool.GetInt32(3144); i < satelliteCount;
                 i += ConstantPool.GetInt32(3148))
                 // agregamos el satélite
                 satellites[i] = new Satellite(Satellites[i].GetBytes());
@@ -525,7 +525,7 @@ namespace Lantedex.Gps
         }
         catch (Exception ex)
         {
-            ex.Report(this, bytes, addCount, satellites, i);
+            ex.Report(this, bytes, satelliteCount, satellites, i);
             throw;
         }
     }
