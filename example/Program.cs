@@ -45,17 +45,17 @@ namespace Lantedex.Example
         }
 
         /// <summary>
-        /// Prints the result, or the message of the innermost exception where the job stops.
+        /// Prints the result, or the message of the innermost exception where the call stops.
         /// </summary>
-        private static void Show(string job, Func<object> run)
+        private static void Show(string call, Func<object> run)
         {
             try
             {
-                Console.WriteLine(job + ": " + run());
+                Console.WriteLine(call + ": " + run());
             }
             catch (Exception ex)
             {
-                Console.WriteLine(job + ": stopped: " + ex.GetBaseException().Message);
+                Console.WriteLine(call + ": stopped: " + ex.GetBaseException().Message);
             }
         }
     }
